@@ -1,0 +1,9 @@
+namespace soldeRa
+{
+    
+    
+    /// <summary>
+    /// Represents a method that handles the OnPreReload event.
+    /// </summary>
+    public delegate void FirePreReloadEventHandler();
+}

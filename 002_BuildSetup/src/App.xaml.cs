@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace BuildSetup
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,2 @@
+using System.Runtime.CompilerServices;
+internal delegate void d_FreeSource();

@@ -1,0 +1,2 @@
+using System.Runtime.CompilerServices;
+internal unsafe delegate int d_SetProperty(void* pElementName, void* pPropName, void* pPropValue);
