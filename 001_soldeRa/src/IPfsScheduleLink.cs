@@ -1,6 +1,5 @@
 namespace soldeRa {
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
-    using Microsoft.VisualStudio.Tools.Applications.Runtime.Proxy;
     using System;
     using System.AddIn;
     using System.AddIn.Pipeline;

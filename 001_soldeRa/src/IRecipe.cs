@@ -1,6 +1,5 @@
 namespace soldeRa {
     using System.Runtime.InteropServices;
-    using VstoHostAdapter = Microsoft.VisualStudio.Tools.Applications.Runtime.VstoHostAdapter;
 
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute(@"soldeRa, soldeRa.IRecipe")]
     [GuidAttribute("852690CE-32D3-45B0-AFAC-DC67B8A02362")]

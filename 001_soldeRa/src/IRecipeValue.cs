@@ -1,7 +1,6 @@
 namespace soldeRa {
     using System;
     using System.Runtime.InteropServices;
-    using VstoHostAdapter = Microsoft.VisualStudio.Tools.Applications.Runtime.VstoHostAdapter;
 
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute(@"soldeRa, soldeRa.IRecipeValue")]
     [GuidAttribute("ABFB2769-FF42-4577-8071-69C9FB0C6672")]

@@ -1,6 +1,5 @@
 namespace soldeRa {
     using System.Runtime.InteropServices;
-    using VstoHostAdapter = Microsoft.VisualStudio.Tools.Applications.Runtime.VstoHostAdapter;
 
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute(@"soldeRa, soldeRa.IRecipes")]
     [GuidAttribute("5EFCEFC4-E63B-4631-A544-5C4F5EDEB6FD")]

@@ -1,7 +1,6 @@
 namespace soldeRa {
     using System;
     using System.Runtime.InteropServices;
-    using VstoHostAdapter = Microsoft.VisualStudio.Tools.Applications.Runtime.VstoHostAdapter;
 
     [Microsoft.VisualStudio.Tools.Applications.Runtime.HostTypeAttribute(@"soldeRa, soldeRa.IRema")]
     [GuidAttribute("EBAE3C7F-E289-11D2-9863-080009ABB492")]

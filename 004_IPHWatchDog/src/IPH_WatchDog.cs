@@ -12,6 +12,7 @@ namespace IPH_WatchDog
     using System.Threading;
     using System.Runtime.CompilerServices;
     using System.Security.AccessControl;
+    using Process = System.Diagnostics.Process;
 
     public partial class IPH_WatchDog : Microsoft.VisualStudio.Tools.Applications.DesignTime.IInProcessHost
     {
@@ -45,6 +46,16 @@ namespace IPH_WatchDog
         }
 
         
+
+        /// <summary>
+        /// Finds the File menu on the IDE's menu bar and hides the entries that HideSubEntries names.
+        /// </summary>
+        private void DisableMenuEntries(EnvDTE.DTE dte)
+        {
+            CommandBars obBars = (CommandBars)dte.CommandBars;
+            CommandBarPopup obFile = (CommandBarPopup)obBars["MenuBar"].Controls["File"];
+            HideSubEntries(obFile.CommandBar);
+        }
 
         public void HideSubEntries(CommandBar obBar)
         {

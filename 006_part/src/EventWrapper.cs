@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Runtime.ExceptionServices;
 using System.Security;
@@ -28,7 +29,6 @@ public class EventWrapper:Wrapper
             
         }
         #region Initialization
-        [HandleProcessCorruptedStateExceptions]
         public unsafe EventWrapper(IManagedWPFAction* pAction, MarshalableWPFWrapper pWrapper, FrameworkElement in_pElement, EventDescriptor in_pEventDescriptor)
         {
             bool bInitialized = false;
@@ -56,6 +56,20 @@ public class EventWrapper:Wrapper
 
         #endregion
         #region event handlers 
+        // Bound by name for any event type (MarshalableWPFWrapper.HookToEvent). Tells the host that the
+        // event fired; assumed: vtable slot 0 of IManagedWPFAction, void __thiscall(IManagedWPFAction* this).
+        [HandleProcessCorruptedStateExceptions]
+        public unsafe void EventHandler(object sender, EventArgs e)
+        {
+            try
+            {
+                ((delegate* unmanaged[Thiscall]<IManagedWPFAction*, void>)(*(IntPtr**)m_pAction)[0])(m_pAction);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex.Message);
+            }
+        }
         #endregion //event handlers
         #region private
 

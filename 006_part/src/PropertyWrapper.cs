@@ -32,7 +32,6 @@ using System.Runtime.InteropServices;
 
         #region Initialization
 
-        [HandleProcessCorruptedStateExceptions]
         public unsafe PropertyWrapper(IManagedWPFAction* pAction, MarshalableWPFWrapper pWrapper, FrameworkElement in_pElement, PropertyDescriptor in_pPropDescriptor)
         {
             bool bInitialized = false;
@@ -61,6 +60,23 @@ using System.Runtime.InteropServices;
 
         #endregion
         #region event handlers 
+        // Bound by name to AddValueChanged (MarshalableWPFWrapper.CaptureChangedEvent). Tells the host that the
+        // property changed, unless the host is setting it; assumed: vtable slot 0 of IManagedWPFAction,
+        // void __thiscall(IManagedWPFAction* this).
+        [HandleProcessCorruptedStateExceptions]
+        public unsafe void EventHandler(object sender, EventArgs e)
+        {
+            if (IsSettingPropValue())
+                return;
+            try
+            {
+                ((delegate* unmanaged[Thiscall]<IManagedWPFAction*, void>)(*(IntPtr**)m_pAction)[0])(m_pAction);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex.Message);
+            }
+        }
         #endregion //event handlers
         #region private
         

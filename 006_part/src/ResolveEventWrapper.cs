@@ -22,7 +22,6 @@ using System.IO;
             }
         }
         #region Initialization
-        [HandleProcessCorruptedStateExceptions]
         public ResolveEventWrapper(string strRefPath, string strRefPathGlobal, AppDomain in_pDomain, EventDescriptor in_pEventDescriptor)
         {
             bool bInitialized = false;

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Windows;
@@ -32,6 +33,23 @@ public class WindowEventWrapper : Wrapper
         {
             hwndSource.RemoveHook((HwndSourceHook)GetDelegate());
         }
+    }
+    // Bound by name as HwndSourceHook (MarshalableWPFWrapper.HookMouseMessages). Hands the message to the host
+    // and returns its answer; assumed: vtable slot 0 of IManagedWPFWindowAction,
+    // LRESULT __thiscall(IManagedWPFWindowAction* this, HWND hwnd, UINT msg, WPARAM wParam, LPARAM lParam, bool* handled).
+    [HandleProcessCorruptedStateExceptions]
+    public unsafe IntPtr ChildHwndSourceHook(IntPtr hwnd, int msg, IntPtr wParam, IntPtr lParam, ref bool handled)
+    {
+        try
+        {
+            fixed (bool* pHandled = &handled)
+                return ((delegate* unmanaged[Thiscall]<IManagedWPFWindowAction*, IntPtr, int, IntPtr, IntPtr, bool*, IntPtr>)(*(IntPtr**)m_pAction)[0])(m_pAction, hwnd, msg, wParam, lParam, pHandled);
+        }
+        catch (Exception ex)
+        {
+            System.Diagnostics.Debug.WriteLine(ex.Message);
+        }
+        return IntPtr.Zero;
     }
     [HandleProcessCorruptedStateExceptions]
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)

@@ -1,7 +1,5 @@
 namespace VstaIntegration
 {
-    using Microsoft.VisualStudio.Tools.Applications.ProgrammingModel;
-    using Microsoft.VisualStudio.Tools.Applications.Hosting;
     using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using System;
     using System.AddIn.Hosting;
@@ -246,7 +244,6 @@ namespace VstaIntegration
         void OnVSTAMessage(String strMessage, Int32 nType);
     };
 
-    public delegate void VSTAMessageDelegate(String strMessage, Int32 nType);
     [ComVisible(true)]
     [Guid("1B528FA2-F033-4917-A5BD-2229D7C898D6")]
     public enum tpMessageType
