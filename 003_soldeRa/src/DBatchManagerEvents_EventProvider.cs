@@ -77,7 +77,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Each call advises a separate sink, even for a handler that is already subscribed, so
 		/// adding the same handler twice makes two COM connections and needs two remove calls.
 		/// </summary>
-		public void add_PhaseProgress ( DBatchManagerEvents_PhaseProgressEventHandler  handler )
+		public event DBatchManagerEvents_PhaseProgressEventHandler PhaseProgress { add
 		{
 			
 			// Holding the lock across Init, Advise and the list update keeps a concurrent remove
@@ -100,7 +100,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				// only advised sinks.
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_PhaseProgressDelegate = handler;
+				tmp_aqSink.m_PhaseProgressDelegate = value;
 				// Adding to the list last keeps list membership in step with successful Advise
 				// calls.
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
@@ -119,7 +119,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// [PhaseProgress A, RecipeStateChanged B, PhaseProgress A], removing A takes index 0, the
 		/// count was 3 so it stops there, and two sinks and the connection remain.
 		/// </summary>
-		public void remove_PhaseProgress ( DBatchManagerEvents_PhaseProgressEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -145,7 +145,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
 							// Delegate.Equals compares target and method, so a different delegate
 							// instance wrapping the same method on the same object still matches.
-							if ( tmp_helper.m_PhaseProgressDelegate != null && tmp_helper.m_PhaseProgressDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_PhaseProgressDelegate != null && tmp_helper.m_PhaseProgressDelegate.Equals ( value ) != false )
 							{
 								// The list entry is removed before Unadvise runs; if Unadvise
 								// throws, the sink is already out of the list and the exception
@@ -183,13 +183,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Same advise sequence as add_PhaseProgress, except that the handler goes into the sink's
 		/// PhaseExecutionError field; the sink joins the same shared list.
 		/// </summary>
-		public void add_PhaseExecutionError ( DBatchManagerEvents_PhaseExecutionErrorEventHandler  handler )
+		public event DBatchManagerEvents_PhaseExecutionErrorEventHandler PhaseExecutionError { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -207,7 +207,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
 				// Only this one delegate field is set on the sink, which is how the remove methods
 				// later tell which event a sink belongs to.
-				tmp_aqSink.m_PhaseExecutionErrorDelegate = handler;
+				tmp_aqSink.m_PhaseExecutionErrorDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -222,7 +222,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Matches on the PhaseExecutionError field only, so a sink advised for another event is
 		/// never removed here, even if it holds an equal delegate object.
 		/// </summary>
-		public void remove_PhaseExecutionError ( DBatchManagerEvents_PhaseExecutionErrorEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -241,7 +241,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_PhaseExecutionErrorDelegate != null && tmp_helper.m_PhaseExecutionErrorDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_PhaseExecutionErrorDelegate != null && tmp_helper.m_PhaseExecutionErrorDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -268,13 +268,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// A null handler is still advised and listed, and no remove method can later match that
 		/// sink, because every remove check skips null fields.
 		/// </summary>
-		public void add_PhaseStateChanged ( DBatchManagerEvents_PhaseStateChangedEventHandler  handler )
+		public event DBatchManagerEvents_PhaseStateChangedEventHandler PhaseStateChanged { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -290,7 +290,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_PhaseStateChangedDelegate = handler;
+				tmp_aqSink.m_PhaseStateChangedDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -305,7 +305,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Stops after the first match in every case, so repeated subscriptions of one handler need
 		/// one remove call each.
 		/// </summary>
-		public void remove_PhaseStateChanged ( DBatchManagerEvents_PhaseStateChangedEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -324,7 +324,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_PhaseStateChangedDelegate != null && tmp_helper.m_PhaseStateChangedDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_PhaseStateChangedDelegate != null && tmp_helper.m_PhaseStateChangedDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								// Unadvise uses the cookie stored by the add method that created
@@ -353,13 +353,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Registers the phase mode handler; the first add after construction or after a release
 		/// runs the Init lookup, and later adds reuse the cached connection point.
 		/// </summary>
-		public void add_PhaseModeChanged ( DBatchManagerEvents_PhaseModeChangedEventHandler  handler )
+		public event DBatchManagerEvents_PhaseModeChangedEventHandler PhaseModeChanged { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -375,7 +375,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_PhaseModeChangedDelegate = handler;
+				tmp_aqSink.m_PhaseModeChangedDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -390,7 +390,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// The release check uses the total list count, so removing the last PhaseModeChanged
 		/// handler keeps the connection open while handlers for any other event remain.
 		/// </summary>
-		public void remove_PhaseModeChanged ( DBatchManagerEvents_PhaseModeChangedEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -409,7 +409,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_PhaseModeChangedDelegate != null && tmp_helper.m_PhaseModeChangedDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_PhaseModeChangedDelegate != null && tmp_helper.m_PhaseModeChangedDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -436,13 +436,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes a runtime-event handler; the cookie stored on the sink is the only link from
 		/// this list entry to its COM connection.
 		/// </summary>
-		public void add_PhaseRuntimeEvent ( DBatchManagerEvents_PhaseRuntimeEventEventHandler  handler )
+		public event DBatchManagerEvents_PhaseRuntimeEventEventHandler PhaseRuntimeEvent { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -458,7 +458,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_PhaseRuntimeEventDelegate = handler;
+				tmp_aqSink.m_PhaseRuntimeEventDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -474,7 +474,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// point; after that, remove calls for any event find a null list and do nothing until
 		/// another add.
 		/// </summary>
-		public void remove_PhaseRuntimeEvent ( DBatchManagerEvents_PhaseRuntimeEventEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -493,7 +493,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_PhaseRuntimeEventDelegate != null && tmp_helper.m_PhaseRuntimeEventDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_PhaseRuntimeEventDelegate != null && tmp_helper.m_PhaseRuntimeEventDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -520,13 +520,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes a communication-error handler; the lock is this object itself, so it is
 		/// shared with any outside code that locks on the provider instance.
 		/// </summary>
-		public void add_PhaseCommunicationError ( DBatchManagerEvents_PhaseCommunicationErrorEventHandler  handler )
+		public event DBatchManagerEvents_PhaseCommunicationErrorEventHandler PhaseCommunicationError { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -542,7 +542,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_PhaseCommunicationErrorDelegate = handler;
+				tmp_aqSink.m_PhaseCommunicationErrorDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -557,7 +557,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// An empty but non-null list, left when the first Advise after Init throws, gives a count
 		/// of zero and skips the loop, so nothing is unadvised.
 		/// </summary>
-		public void remove_PhaseCommunicationError ( DBatchManagerEvents_PhaseCommunicationErrorEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -576,7 +576,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_PhaseCommunicationErrorDelegate != null && tmp_helper.m_PhaseCommunicationErrorDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_PhaseCommunicationErrorDelegate != null && tmp_helper.m_PhaseCommunicationErrorDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -603,13 +603,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes a PLC-error handler; each call grows the shared list by exactly one entry
 		/// when Advise succeeds.
 		/// </summary>
-		public void add_PhasePlcError ( DBatchManagerEvents_PhasePlcErrorEventHandler  handler )
+		public event DBatchManagerEvents_PhasePlcErrorEventHandler PhasePlcError { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -625,7 +625,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_PhasePlcErrorDelegate = handler;
+				tmp_aqSink.m_PhasePlcErrorDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -640,7 +640,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Removing a handler that was never added walks the whole list and leaves both the list
 		/// and the connection untouched.
 		/// </summary>
-		public void remove_PhasePlcError ( DBatchManagerEvents_PhasePlcErrorEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -659,7 +659,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_PhasePlcErrorDelegate != null && tmp_helper.m_PhasePlcErrorDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_PhasePlcErrorDelegate != null && tmp_helper.m_PhasePlcErrorDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -686,13 +686,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes an escape handler with the same order of steps: lazy Init, Advise, record the
 		/// cookie, then append.
 		/// </summary>
-		public void add_PhaseEscape ( DBatchManagerEvents_PhaseEscapeEventHandler  handler )
+		public event DBatchManagerEvents_PhaseEscapeEventHandler PhaseEscape { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -708,7 +708,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_PhaseEscapeDelegate = handler;
+				tmp_aqSink.m_PhaseEscapeDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -724,7 +724,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// so the sink is removed and unadvised and the connection point is released with both
 		/// fields set to null.
 		/// </summary>
-		public void remove_PhaseEscape ( DBatchManagerEvents_PhaseEscapeEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -743,7 +743,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_PhaseEscapeDelegate != null && tmp_helper.m_PhaseEscapeDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_PhaseEscapeDelegate != null && tmp_helper.m_PhaseEscapeDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -770,12 +770,12 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes to control recipe phase edits through the shared connection point and list.
 		/// </summary>
-		public void add_ControlRecipePhaseEdited ( DBatchManagerEvents_ControlRecipePhaseEditedEventHandler  handler )
+		public event DBatchManagerEvents_ControlRecipePhaseEditedEventHandler ControlRecipePhaseEdited { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -791,7 +791,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_ControlRecipePhaseEditedDelegate = handler;
+				tmp_aqSink.m_ControlRecipePhaseEditedDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -806,7 +806,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Compares only the ControlRecipePhaseEdited field, so sinks for the phase and recipe
 		/// state or mode events are left alone.
 		/// </summary>
-		public void remove_ControlRecipePhaseEdited ( DBatchManagerEvents_ControlRecipePhaseEditedEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -825,7 +825,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_ControlRecipePhaseEditedDelegate != null && tmp_helper.m_ControlRecipePhaseEditedDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_ControlRecipePhaseEditedDelegate != null && tmp_helper.m_ControlRecipePhaseEditedDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -852,13 +852,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes a recipe state handler; its sink counts toward the shared total that keeps
 		/// the connection alive.
 		/// </summary>
-		public void add_RecipeStateChanged ( DBatchManagerEvents_RecipeStateChangedEventHandler  handler )
+		public event DBatchManagerEvents_RecipeStateChangedEventHandler RecipeStateChanged { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -874,7 +874,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_RecipeStateChangedDelegate = handler;
+				tmp_aqSink.m_RecipeStateChangedDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -889,7 +889,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Removes one recipe state subscription and releases the connection only if that sink was
 		/// the sole list entry.
 		/// </summary>
-		public void remove_RecipeStateChanged ( DBatchManagerEvents_RecipeStateChangedEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -908,7 +908,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_RecipeStateChangedDelegate != null && tmp_helper.m_RecipeStateChangedDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_RecipeStateChangedDelegate != null && tmp_helper.m_RecipeStateChangedDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -935,13 +935,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes a recipe mode handler; the lock is released in finally even if Init or Advise
 		/// throws.
 		/// </summary>
-		public void add_RecipeModeChanged ( DBatchManagerEvents_RecipeModeChangedEventHandler  handler )
+		public event DBatchManagerEvents_RecipeModeChangedEventHandler RecipeModeChanged { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -957,7 +957,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_RecipeModeChangedDelegate = handler;
+				tmp_aqSink.m_RecipeModeChangedDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -972,7 +972,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Removes the first sink whose RecipeModeChanged field equals the handler, leaving any
 		/// later duplicates in place.
 		/// </summary>
-		public void remove_RecipeModeChanged ( DBatchManagerEvents_RecipeModeChangedEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -991,7 +991,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_RecipeModeChangedDelegate != null && tmp_helper.m_RecipeModeChangedDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_RecipeModeChangedDelegate != null && tmp_helper.m_RecipeModeChangedDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -1018,13 +1018,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes an MRSelectionChanged handler by advising one more sink on the shared
 		/// connection point.
 		/// </summary>
-		public void add_MRSelectionChanged ( DBatchManagerEvents_MRSelectionChangedEventHandler  handler )
+		public event DBatchManagerEvents_MRSelectionChangedEventHandler MRSelectionChanged { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -1040,7 +1040,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_MRSelectionChangedDelegate = handler;
+				tmp_aqSink.m_MRSelectionChangedDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -1055,7 +1055,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Removes one MRSelectionChanged subscription; a call made after the connection has been
 		/// released finds a null list and returns at once.
 		/// </summary>
-		public void remove_MRSelectionChanged ( DBatchManagerEvents_MRSelectionChangedEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -1074,7 +1074,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_MRSelectionChangedDelegate != null && tmp_helper.m_MRSelectionChangedDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_MRSelectionChangedDelegate != null && tmp_helper.m_MRSelectionChangedDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -1101,13 +1101,13 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Subscribes a CRSelectionChanged handler; like every add, it recreates the connection
 		/// through Init if the last remove released it.
 		/// </summary>
-		public void add_CRSelectionChanged ( DBatchManagerEvents_CRSelectionChangedEventHandler  handler )
+		public event DBatchManagerEvents_CRSelectionChangedEventHandler CRSelectionChanged { add
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -1123,7 +1123,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				tmp_aqSink = new DBatchManagerEvents_SinkHelper (  );
 				m_ConnectionPoint.Advise ( (Object) tmp_aqSink, out  tmp_dwCookie );
 				tmp_aqSink.m_dwCookie = tmp_dwCookie;
-				tmp_aqSink.m_CRSelectionChangedDelegate = handler;
+				tmp_aqSink.m_CRSelectionChangedDelegate = value;
 				m_aEventSinkHelpers.Add ( (Object) tmp_aqSink );
 			}
 			finally
@@ -1138,7 +1138,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		/// Removes one CRSelectionChanged subscription, using the same count snapshot rule for
 		/// deciding when to release the connection point.
 		/// </summary>
-		public void remove_CRSelectionChanged ( DBatchManagerEvents_CRSelectionChangedEventHandler  handler ) 
+		remove
 		{
 			
 			System.Threading.Monitor.Enter ( this );
@@ -1157,7 +1157,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 						{
 							DBatchManagerEvents_SinkHelper  tmp_helper;
 							tmp_helper = (DBatchManagerEvents_SinkHelper) ( m_aEventSinkHelpers[tmp_loop] );
-							if ( tmp_helper.m_CRSelectionChangedDelegate != null && tmp_helper.m_CRSelectionChangedDelegate.Equals ( handler ) != false )
+							if ( tmp_helper.m_CRSelectionChangedDelegate != null && tmp_helper.m_CRSelectionChangedDelegate.Equals ( value ) != false )
 							{
 								m_aEventSinkHelpers.RemoveAt ( tmp_loop );
 								m_ConnectionPoint.Unadvise ( tmp_helper.m_dwCookie );
@@ -1184,7 +1184,7 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 				System.Threading.Monitor.Exit ( this );
 			}
 			
-		}
+		} }
 		
 		/// <summary>
 		/// Keeps only the container and looks up no connection point until the first add. The cast
@@ -1199,15 +1199,17 @@ internal sealed partial class DBatchManagerEvents_EventProvider : DBatchManagerE
 		
 		
 		/// <summary>
-		/// Invokes the non-public instance method named Finalize that reflection finds on this
-		/// object's runtime type, then suppresses finalization so that cleanup does not run again
-		/// when the object is collected.
+		/// Runs Cleanup, the same cleanup the finalizer runs, then suppresses finalization so that
+		/// cleanup does not run again when the object is collected.
 		/// </summary>
 		public void Dispose ()
 		{
-			GetType (  ).GetMethod ( "Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic ).Invoke ( this, null );
+			Cleanup ( );
 			GC.SuppressFinalize ( this );
 		}
+		// Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+		private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DBatchManagerEvents_SinkHelper)s).m_dwCookie); }
+		~DBatchManagerEvents_EventProvider() { Cleanup(); }
 		
 		
 	}  //DBatchManagerEvents_EventProvider

@@ -67,7 +67,7 @@ namespace soldeRa
         /// call costs one Advise, so adding the same handler three times gives three helpers and
         /// three cookies.
         /// </summary>
-        public void add_TouchEvent(DDynPicturesEvents_TouchEventEventHandler eventHandler)
+        public event DDynPicturesEvents_TouchEventEventHandler TouchEvent { add
         {
             // Locking this instance serialises every add_ and remove_ call. As a result, Init
             // cannot run twice concurrently and the list is never changed by two threads at once.
@@ -90,76 +90,9 @@ namespace soldeRa
                 helper.m_dwCookie = pdwCookie;
                 // Only this one delegate field is assigned here. That is how the remove_ methods
                 // later tell which event a helper belongs to.
-                helper.m_TouchEventDelegate = eventHandler;
+                helper.m_TouchEventDelegate = value;
                 // The helper is added last, after Advise has succeeded, so every listed helper
                 // holds a cookie that was actually issued.
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        /// <summary>
-        /// Same steps as the other add_ methods. The handler lands in
-        /// m_TouchManipulationCompleteEventDelegate, the field that
-        /// remove_TouchManipulationCompleteEvent searches.
-        /// </summary>
-        public void add_TouchManipulationCompleteEvent(DDynPicturesEvents_TouchManipulationCompleteEventEventHandler eventHandler)
-        {
-            lock (this)
-            {
-                DDynPicturesEvents_SinkHelper helper;
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-                // Advise replaces this zero through its out parameter before the value is ever
-                // read.
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
-                helper.m_TouchManipulationCompleteEventDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        /// <summary>
-        /// Subscribes a manipulation-delta handler. Like every add_, it never checks for an
-        /// existing subscription, so repeated adds each get their own helper and cookie.
-        /// </summary>
-        public void add_TouchManipulationDeltaEvent(DDynPicturesEvents_TouchManipulationDeltaEventEventHandler eventHandler)
-        {
-            lock (this)
-            {
-                DDynPicturesEvents_SinkHelper helper;
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
-                helper.m_TouchManipulationDeltaEventDelegate = eventHandler;
-                m_aEventSinkHelpers.Add(helper);
-            }
-        }
-
-        /// <summary>
-        /// Subscribes a manipulation-start handler. Only the first add after construction or after
-        /// a full release pays for the Init lookup; later adds reuse the connection point already
-        /// held.
-        /// </summary>
-        public void add_TouchManipulationStartEvent(DDynPicturesEvents_TouchManipulationStartEventEventHandler eventHandler)
-        {
-            lock (this)
-            {
-                DDynPicturesEvents_SinkHelper helper;
-                if (m_ConnectionPoint == null)
-                {
-                    this.Init();
-                }
-                int pdwCookie = 0;
-                m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
-                helper.m_TouchManipulationStartEventDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -170,7 +103,7 @@ namespace soldeRa
         /// cookie. A handler that was never added, or a null argument, matches nothing, so the call
         /// returns without effect.
         /// </summary>
-        public void remove_TouchEvent(DDynPicturesEvents_TouchEventEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -192,7 +125,7 @@ namespace soldeRa
                     // instance wrapping the same method on the same object still matches. Helpers
                     // created for other events have this field null and are skipped by the first
                     // test.
-                    if (helper.m_TouchEventDelegate != null && helper.m_TouchEventDelegate.Equals(eventHandler))
+                    if (helper.m_TouchEventDelegate != null && helper.m_TouchEventDelegate.Equals(value))
                     {
                         // The entry is dropped by index before Unadvise runs. The cookie is then
                         // read from the local helper, which stays usable after removal.
@@ -221,13 +154,37 @@ namespace soldeRa
                     }
                 }
             }
+        } }
+
+        /// <summary>
+        /// Same steps as the other add_ methods. The handler lands in
+        /// m_TouchManipulationCompleteEventDelegate, the field that
+        /// remove_TouchManipulationCompleteEvent searches.
+        /// </summary>
+        public event DDynPicturesEvents_TouchManipulationCompleteEventEventHandler TouchManipulationCompleteEvent { add
+        {
+            lock (this)
+            {
+                DDynPicturesEvents_SinkHelper helper;
+                if (m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                // Advise replaces this zero through its out parameter before the value is ever
+                // read.
+                int pdwCookie = 0;
+                m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_TouchManipulationCompleteEventDelegate = value;
+                m_aEventSinkHelpers.Add(helper);
+            }
         }
 
         /// <summary>
         /// Unsubscribes a manipulation-complete handler, using the same scan, unadvise and
         /// release-on-empty rules as remove_TouchEvent.
         /// </summary>
-        public void remove_TouchManipulationCompleteEvent(DDynPicturesEvents_TouchManipulationCompleteEventEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -242,7 +199,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_TouchManipulationCompleteEventDelegate != null && helper.m_TouchManipulationCompleteEventDelegate.Equals(eventHandler))
+                    if (helper.m_TouchManipulationCompleteEventDelegate != null && helper.m_TouchManipulationCompleteEventDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -256,78 +213,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
-        /// Unsubscribes a manipulation-delta handler. For example, after adding handlers A and B
-        /// for this event and C for Open, removing A sees a count of 3, so the connection point is
-        /// kept for B and C.
+        /// Subscribes a manipulation-delta handler. Like every add_, it never checks for an
+        /// existing subscription, so repeated adds each get their own helper and cookie.
         /// </summary>
-        public void remove_TouchManipulationDeltaEvent(DDynPicturesEvents_TouchManipulationDeltaEventEventHandler eventHandler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers == null)
-                {
-                    return;
-                }
-                int count = m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_TouchManipulationDeltaEventDelegate != null && helper.m_TouchManipulationDeltaEventDelegate.Equals(eventHandler))
-                    {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        if (count <= 1)
-                        {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                        }
-                        break;
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Unsubscribes a manipulation-start handler. Calling it again after the last subscription
-        /// is gone returns at the null check and does nothing.
-        /// </summary>
-        public void remove_TouchManipulationStartEvent(DDynPicturesEvents_TouchManipulationStartEventEventHandler eventHandler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers == null)
-                {
-                    return;
-                }
-                int count = m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_TouchManipulationStartEventDelegate != null && helper.m_TouchManipulationStartEventDelegate.Equals(eventHandler))
-                    {
-                        m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                        if (count <= 1)
-                        {
-                            Marshal.ReleaseComObject(m_ConnectionPoint);
-                            m_ConnectionPoint = null;
-                            m_aEventSinkHelpers = null;
-                        }
-                        break;
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Subscribes a handler for the Open event on its own sink helper. Its cookie is
-        /// independent of any touch or pointer subscriptions already held.
-        /// </summary>
-        public void add_Open(DDynPicturesEvents_OpenEventHandler eventHandler)
+        public event DDynPicturesEvents_TouchManipulationDeltaEventEventHandler TouchManipulationDeltaEvent { add
         {
             lock (this)
             {
@@ -339,7 +231,115 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_OpenDelegate = eventHandler;
+                helper.m_TouchManipulationDeltaEventDelegate = value;
+                m_aEventSinkHelpers.Add(helper);
+            }
+        }
+
+        /// <summary>
+        /// Unsubscribes a manipulation-delta handler. For example, after adding handlers A and B
+        /// for this event and C for Open, removing A sees a count of 3, so the connection point is
+        /// kept for B and C.
+        /// </summary>
+        remove
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_TouchManipulationDeltaEventDelegate != null && helper.m_TouchManipulationDeltaEventDelegate.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count <= 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        } }
+
+        /// <summary>
+        /// Subscribes a manipulation-start handler. Only the first add after construction or after
+        /// a full release pays for the Init lookup; later adds reuse the connection point already
+        /// held.
+        /// </summary>
+        public event DDynPicturesEvents_TouchManipulationStartEventEventHandler TouchManipulationStartEvent { add
+        {
+            lock (this)
+            {
+                DDynPicturesEvents_SinkHelper helper;
+                if (m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                int pdwCookie = 0;
+                m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_TouchManipulationStartEventDelegate = value;
+                m_aEventSinkHelpers.Add(helper);
+            }
+        }
+
+        /// <summary>
+        /// Unsubscribes a manipulation-start handler. Calling it again after the last subscription
+        /// is gone returns at the null check and does nothing.
+        /// </summary>
+        remove
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_TouchManipulationStartEventDelegate != null && helper.m_TouchManipulationStartEventDelegate.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count <= 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        } }
+
+        /// <summary>
+        /// Subscribes a handler for the Open event on its own sink helper. Its cookie is
+        /// independent of any touch or pointer subscriptions already held.
+        /// </summary>
+        public event DDynPicturesEvents_OpenEventHandler Open { add
+        {
+            lock (this)
+            {
+                DDynPicturesEvents_SinkHelper helper;
+                if (m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                int pdwCookie = 0;
+                m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OpenDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -348,7 +348,7 @@ namespace soldeRa
         /// Removes the first helper whose Open field equals the handler. Subscriptions to other
         /// events, held on other helpers, are untouched.
         /// </summary>
-        public void remove_Open(DDynPicturesEvents_OpenEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -362,7 +362,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_OpenDelegate != null && helper.m_OpenDelegate.Equals(eventHandler))
+                    if (helper.m_OpenDelegate != null && helper.m_OpenDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -376,13 +376,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a Close handler. If Init throws because the container cannot supply the
         /// connection point, the exception reaches the caller and nothing is stored.
         /// </summary>
-        public void add_Close(DDynPicturesEvents_CloseEventHandler eventHandler)
+        public event DDynPicturesEvents_CloseEventHandler Close { add
         {
             lock (this)
             {
@@ -394,7 +394,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_CloseDelegate = eventHandler;
+                helper.m_CloseDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -403,7 +403,7 @@ namespace soldeRa
         /// Removes one Close subscription. When it is the only helper left, the connection point
         /// reference is released as well.
         /// </summary>
-        public void remove_Close(DDynPicturesEvents_CloseEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -415,7 +415,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_CloseDelegate != null && helper.m_CloseDelegate.Equals(eventHandler))
+                    if (helper.m_CloseDelegate != null && helper.m_CloseDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -429,13 +429,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a window-position handler. The lock is held across the Advise call, so a
         /// remove on another thread waits until the new helper is listed.
         /// </summary>
-        public void add_WindowPosChanged(DDynPicturesEvents_WindowPosChangedEventHandler eventHandler)
+        public event DDynPicturesEvents_WindowPosChangedEventHandler WindowPosChanged { add
         {
             lock (this)
             {
@@ -447,7 +447,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_WindowPosChangedDelegate = eventHandler;
+                helper.m_WindowPosChangedDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -456,7 +456,7 @@ namespace soldeRa
         /// Removes one window-position subscription. The list follows add order, so among
         /// duplicates the earliest-added helper is the one unadvised.
         /// </summary>
-        public void remove_WindowPosChanged(DDynPicturesEvents_WindowPosChangedEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -468,7 +468,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_WindowPosChangedDelegate != null && helper.m_WindowPosChangedDelegate.Equals(eventHandler))
+                    if (helper.m_WindowPosChangedDelegate != null && helper.m_WindowPosChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -482,12 +482,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an element-init handler through a newly advised helper of its own.
         /// </summary>
-        public void add_ElementInit(DDynPicturesEvents_ElementInitEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementInitEventHandler ElementInit { add
         {
             lock (this)
             {
@@ -499,7 +499,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementInitDelegate = eventHandler;
+                helper.m_ElementInitDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -508,7 +508,7 @@ namespace soldeRa
         /// Removes one element-init subscription by delegate equality. An unknown handler leaves
         /// both the list and the connection point unchanged.
         /// </summary>
-        public void remove_ElementInit(DDynPicturesEvents_ElementInitEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -520,7 +520,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementInitDelegate != null && helper.m_ElementInitDelegate.Equals(eventHandler))
+                    if (helper.m_ElementInitDelegate != null && helper.m_ElementInitDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -534,13 +534,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a right-button double-click handler. The out cookie is stored on the helper
         /// before the helper is listed.
         /// </summary>
-        public void add_ElementRightButtonDblClk(DDynPicturesEvents_ElementRightButtonDblClkEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementRightButtonDblClkEventHandler ElementRightButtonDblClk { add
         {
             lock (this)
             {
@@ -552,7 +552,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementRightButtonDblClkDelegate = eventHandler;
+                helper.m_ElementRightButtonDblClkDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -562,7 +562,7 @@ namespace soldeRa
         /// helper gives a count of 1, so after Unadvise the connection point is released and both
         /// fields are set to null.
         /// </summary>
-        public void remove_ElementRightButtonDblClk(DDynPicturesEvents_ElementRightButtonDblClkEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -574,7 +574,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementRightButtonDblClkDelegate != null && helper.m_ElementRightButtonDblClkDelegate.Equals(eventHandler))
+                    if (helper.m_ElementRightButtonDblClkDelegate != null && helper.m_ElementRightButtonDblClkDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -588,13 +588,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a right-button-down handler on its own helper, sharing the one connection
         /// point with every other subscription.
         /// </summary>
-        public void add_ElementRightButtonDown(DDynPicturesEvents_ElementRightButtonDownEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementRightButtonDownEventHandler ElementRightButtonDown { add
         {
             lock (this)
             {
@@ -606,7 +606,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementRightButtonDownDelegate = eventHandler;
+                helper.m_ElementRightButtonDownDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -615,7 +615,7 @@ namespace soldeRa
         /// Removes one right-button-down subscription. Only helpers whose right-button-down field
         /// is set are compared; all others fail the null test.
         /// </summary>
-        public void remove_ElementRightButtonDown(DDynPicturesEvents_ElementRightButtonDownEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -627,7 +627,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementRightButtonDownDelegate != null && helper.m_ElementRightButtonDownDelegate.Equals(eventHandler))
+                    if (helper.m_ElementRightButtonDownDelegate != null && helper.m_ElementRightButtonDownDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -641,13 +641,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a right-button-up handler. An add after a full release reopens the connection
         /// through Init, because the container reference is still held.
         /// </summary>
-        public void add_ElementRightButtonUp(DDynPicturesEvents_ElementRightButtonUpEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementRightButtonUpEventHandler ElementRightButtonUp { add
         {
             lock (this)
             {
@@ -659,7 +659,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementRightButtonUpDelegate = eventHandler;
+                helper.m_ElementRightButtonUpDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -668,7 +668,7 @@ namespace soldeRa
         /// Removes one right-button-up subscription. The scan is linear in the number of helpers
         /// across all events, not just this one.
         /// </summary>
-        public void remove_ElementRightButtonUp(DDynPicturesEvents_ElementRightButtonUpEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -680,7 +680,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementRightButtonUpDelegate != null && helper.m_ElementRightButtonUpDelegate.Equals(eventHandler))
+                    if (helper.m_ElementRightButtonUpDelegate != null && helper.m_ElementRightButtonUpDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -694,12 +694,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a left-button double-click handler with one Advise and one stored cookie.
         /// </summary>
-        public void add_ElementLeftButtonDblClick(DDynPicturesEvents_ElementLeftButtonDblClickEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementLeftButtonDblClickEventHandler ElementLeftButtonDblClick { add
         {
             lock (this)
             {
@@ -711,7 +711,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementLeftButtonDblClickDelegate = eventHandler;
+                helper.m_ElementLeftButtonDblClickDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -720,7 +720,7 @@ namespace soldeRa
         /// Removes one left-button double-click subscription. Adding a handler twice and removing
         /// it once leaves one helper still advised and still listed.
         /// </summary>
-        public void remove_ElementLeftButtonDblClick(DDynPicturesEvents_ElementLeftButtonDblClickEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -732,7 +732,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementLeftButtonDblClickDelegate != null && helper.m_ElementLeftButtonDblClickDelegate.Equals(eventHandler))
+                    if (helper.m_ElementLeftButtonDblClickDelegate != null && helper.m_ElementLeftButtonDblClickDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -746,13 +746,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a left-button-down handler. All add_ methods share one list and one
         /// connection point, so this helper sits beside those of every other event.
         /// </summary>
-        public void add_ElementLeftButtonDown(DDynPicturesEvents_ElementLeftButtonDownEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementLeftButtonDownEventHandler ElementLeftButtonDown { add
         {
             lock (this)
             {
@@ -764,7 +764,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementLeftButtonDownDelegate = eventHandler;
+                helper.m_ElementLeftButtonDownDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -773,7 +773,7 @@ namespace soldeRa
         /// Removes one left-button-down subscription, unadvising exactly the cookie stored when
         /// that helper was added.
         /// </summary>
-        public void remove_ElementLeftButtonDown(DDynPicturesEvents_ElementLeftButtonDownEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -785,7 +785,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementLeftButtonDownDelegate != null && helper.m_ElementLeftButtonDownDelegate.Equals(eventHandler))
+                    if (helper.m_ElementLeftButtonDownDelegate != null && helper.m_ElementLeftButtonDownDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -799,12 +799,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a left-button-up handler on a new advised helper.
         /// </summary>
-        public void add_ElementLeftButtonUp(DDynPicturesEvents_ElementLeftButtonUpEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementLeftButtonUpEventHandler ElementLeftButtonUp { add
         {
             lock (this)
             {
@@ -816,7 +816,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementLeftButtonUpDelegate = eventHandler;
+                helper.m_ElementLeftButtonUpDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -825,7 +825,7 @@ namespace soldeRa
         /// Removes one left-button-up subscription. The cookie passed to Unadvise is the one Advise
         /// returned when this helper was created.
         /// </summary>
-        public void remove_ElementLeftButtonUp(DDynPicturesEvents_ElementLeftButtonUpEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -837,7 +837,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementLeftButtonUpDelegate != null && helper.m_ElementLeftButtonUpDelegate.Equals(eventHandler))
+                    if (helper.m_ElementLeftButtonUpDelegate != null && helper.m_ElementLeftButtonUpDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -851,13 +851,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an element mouse-over handler; each call adds one helper, whatever other
         /// handlers exist.
         /// </summary>
-        public void add_ElementMouseOver(DDynPicturesEvents_ElementMouseOverEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementMouseOverEventHandler ElementMouseOver { add
         {
             lock (this)
             {
@@ -869,7 +869,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementMouseOverDelegate = eventHandler;
+                helper.m_ElementMouseOverDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -878,7 +878,7 @@ namespace soldeRa
         /// Removes one element mouse-over subscription. If none matches, the loop runs to the end
         /// and nothing changes.
         /// </summary>
-        public void remove_ElementMouseOver(DDynPicturesEvents_ElementMouseOverEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -890,7 +890,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementMouseOverDelegate != null && helper.m_ElementMouseOverDelegate.Equals(eventHandler))
+                    if (helper.m_ElementMouseOverDelegate != null && helper.m_ElementMouseOverDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -904,13 +904,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a picture-gesture handler, stored in m_PictureGestureDelegate on its own
         /// helper.
         /// </summary>
-        public void add_PictureGesture(DDynPicturesEvents_PictureGestureEventHandler eventHandler)
+        public event DDynPicturesEvents_PictureGestureEventHandler PictureGesture { add
         {
             lock (this)
             {
@@ -922,7 +922,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PictureGestureDelegate = eventHandler;
+                helper.m_PictureGestureDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -931,7 +931,7 @@ namespace soldeRa
         /// Removes one picture-gesture subscription. A handler added through add_ElementGesture is
         /// stored in a different field and is not matched here, even when it wraps the same method.
         /// </summary>
-        public void remove_PictureGesture(DDynPicturesEvents_PictureGestureEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -943,7 +943,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PictureGestureDelegate != null && helper.m_PictureGestureDelegate.Equals(eventHandler))
+                    if (helper.m_PictureGestureDelegate != null && helper.m_PictureGestureDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -957,13 +957,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an element-gesture handler, kept apart from picture-gesture subscriptions by
         /// its field.
         /// </summary>
-        public void add_ElementGesture(DDynPicturesEvents_ElementGestureEventHandler eventHandler)
+        public event DDynPicturesEvents_ElementGestureEventHandler ElementGesture { add
         {
             lock (this)
             {
@@ -975,7 +975,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ElementGestureDelegate = eventHandler;
+                helper.m_ElementGestureDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -984,7 +984,7 @@ namespace soldeRa
         /// Removes one element-gesture subscription. Releasing the connection here also ends
         /// delivery for no other handlers, since it happens only when this helper was the last.
         /// </summary>
-        public void remove_ElementGesture(DDynPicturesEvents_ElementGestureEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -996,7 +996,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_ElementGestureDelegate != null && helper.m_ElementGestureDelegate.Equals(eventHandler))
+                    if (helper.m_ElementGestureDelegate != null && helper.m_ElementGestureDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1010,14 +1010,14 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-down handler. Pointer events follow the same one-helper-per-handler
         /// rule, so one object subscribing to many pointer events creates one helper and one cookie
         /// for each.
         /// </summary>
-        public void add_PointerDown(DDynPicturesEvents_PointerDownEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerDownEventHandler PointerDown { add
         {
             lock (this)
             {
@@ -1029,7 +1029,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerDownDelegate = eventHandler;
+                helper.m_PointerDownDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1038,7 +1038,7 @@ namespace soldeRa
         /// Removes one pointer-down subscription; other pointer handlers, even on the same target
         /// object, stay advised.
         /// </summary>
-        public void remove_PointerDown(DDynPicturesEvents_PointerDownEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1050,7 +1050,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerDownDelegate != null && helper.m_PointerDownDelegate.Equals(eventHandler))
+                    if (helper.m_PointerDownDelegate != null && helper.m_PointerDownDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1064,12 +1064,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-enter handler on a newly advised helper.
         /// </summary>
-        public void add_PointerEnter(DDynPicturesEvents_PointerEnterEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerEnterEventHandler PointerEnter { add
         {
             lock (this)
             {
@@ -1081,7 +1081,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerEnterDelegate = eventHandler;
+                helper.m_PointerEnterDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1089,7 +1089,7 @@ namespace soldeRa
         /// <summary>
         /// Removes one pointer-enter subscription by scanning the shared list from its start.
         /// </summary>
-        public void remove_PointerEnter(DDynPicturesEvents_PointerEnterEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1101,7 +1101,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerEnterDelegate != null && helper.m_PointerEnterDelegate.Equals(eventHandler))
+                    if (helper.m_PointerEnterDelegate != null && helper.m_PointerEnterDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1115,13 +1115,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-leave handler. If Advise fails, Init's work is kept, so the list
         /// may be empty while the connection point is held.
         /// </summary>
-        public void add_PointerLeave(DDynPicturesEvents_PointerLeaveEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerLeaveEventHandler PointerLeave { add
         {
             lock (this)
             {
@@ -1133,7 +1133,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerLeaveDelegate = eventHandler;
+                helper.m_PointerLeaveDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1142,7 +1142,7 @@ namespace soldeRa
         /// Removes one pointer-leave subscription. With an empty but non-null list, count is 0, the
         /// loop body never runs, and the call does nothing.
         /// </summary>
-        public void remove_PointerLeave(DDynPicturesEvents_PointerLeaveEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1154,7 +1154,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerLeaveDelegate != null && helper.m_PointerLeaveDelegate.Equals(eventHandler))
+                    if (helper.m_PointerLeaveDelegate != null && helper.m_PointerLeaveDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1168,12 +1168,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-up handler with its own cookie.
         /// </summary>
-        public void add_PointerUp(DDynPicturesEvents_PointerUpEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerUpEventHandler PointerUp { add
         {
             lock (this)
             {
@@ -1185,7 +1185,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerUpDelegate = eventHandler;
+                helper.m_PointerUpDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1194,7 +1194,7 @@ namespace soldeRa
         /// Removes one pointer-up subscription. Equality is checked only against
         /// m_PointerUpDelegate, so a pointer-down helper for the same method is not touched.
         /// </summary>
-        public void remove_PointerUp(DDynPicturesEvents_PointerUpEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1206,7 +1206,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerUpDelegate != null && helper.m_PointerUpDelegate.Equals(eventHandler))
+                    if (helper.m_PointerUpDelegate != null && helper.m_PointerUpDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1220,13 +1220,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-update handler; each subscription adds one entry that every later
         /// remove scan must pass over.
         /// </summary>
-        public void add_PointerUpdate(DDynPicturesEvents_PointerUpdateEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerUpdateEventHandler PointerUpdate { add
         {
             lock (this)
             {
@@ -1238,12 +1238,12 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerUpdateDelegate = eventHandler;
+                helper.m_PointerUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void remove_PointerUpdate(DDynPicturesEvents_PointerUpdateEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1257,7 +1257,7 @@ namespace soldeRa
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
                     // Each remove is a linear scan over helpers of every event type and stops at
                     // the first match.
-                    if (helper.m_PointerUpdateDelegate != null && helper.m_PointerUpdateDelegate.Equals(eventHandler))
+                    if (helper.m_PointerUpdateDelegate != null && helper.m_PointerUpdateDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1274,12 +1274,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-wheel handler on a new helper.
         /// </summary>
-        public void add_PointerWheel(DDynPicturesEvents_PointerWheelEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerWheelEventHandler PointerWheel { add
         {
             lock (this)
             {
@@ -1291,7 +1291,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerWheelDelegate = eventHandler;
+                helper.m_PointerWheelDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1300,7 +1300,7 @@ namespace soldeRa
         /// Removes one pointer-wheel subscription, leaving any horizontal-wheel subscription in its
         /// own field untouched.
         /// </summary>
-        public void remove_PointerWheel(DDynPicturesEvents_PointerWheelEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1312,7 +1312,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerWheelDelegate != null && helper.m_PointerWheelDelegate.Equals(eventHandler))
+                    if (helper.m_PointerWheelDelegate != null && helper.m_PointerWheelDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1326,12 +1326,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PointerHWheel handler, stored in m_PointerHWheelDelegate.
         /// </summary>
-        public void add_PointerHWheel(DDynPicturesEvents_PointerHWheelEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerHWheelEventHandler PointerHWheel { add
         {
             lock (this)
             {
@@ -1343,7 +1343,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerHWheelDelegate = eventHandler;
+                helper.m_PointerHWheelDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1352,7 +1352,7 @@ namespace soldeRa
         /// Removes one PointerHWheel subscription using the same first-match rule as every remove_
         /// method.
         /// </summary>
-        public void remove_PointerHWheel(DDynPicturesEvents_PointerHWheelEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1364,7 +1364,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerHWheelDelegate != null && helper.m_PointerHWheelDelegate.Equals(eventHandler))
+                    if (helper.m_PointerHWheelDelegate != null && helper.m_PointerHWheelDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1378,12 +1378,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-device-change handler on its own advised helper.
         /// </summary>
-        public void add_PointerDeviceChange(DDynPicturesEvents_PointerDeviceChangeEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerDeviceChangeEventHandler PointerDeviceChange { add
         {
             lock (this)
             {
@@ -1395,7 +1395,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerDeviceChangeDelegate = eventHandler;
+                helper.m_PointerDeviceChangeDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1404,7 +1404,7 @@ namespace soldeRa
         /// Removes one pointer-device-change subscription; the break right after the match keeps
         /// the loop from reading past the shortened list.
         /// </summary>
-        public void remove_PointerDeviceChange(DDynPicturesEvents_PointerDeviceChangeEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1416,7 +1416,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerDeviceChangeDelegate != null && helper.m_PointerDeviceChangeDelegate.Equals(eventHandler))
+                    if (helper.m_PointerDeviceChangeDelegate != null && helper.m_PointerDeviceChangeDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1430,12 +1430,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-device-in-range handler.
         /// </summary>
-        public void add_PointerDeviceInRange(DDynPicturesEvents_PointerDeviceInRangeEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerDeviceInRangeEventHandler PointerDeviceInRange { add
         {
             lock (this)
             {
@@ -1447,7 +1447,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerDeviceInRangeDelegate = eventHandler;
+                helper.m_PointerDeviceInRangeDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1456,7 +1456,7 @@ namespace soldeRa
         /// Removes one pointer-device-in-range subscription. The in-range and out-of-range handlers
         /// live in separate fields and are removed independently.
         /// </summary>
-        public void remove_PointerDeviceInRange(DDynPicturesEvents_PointerDeviceInRangeEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1468,7 +1468,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerDeviceInRangeDelegate != null && helper.m_PointerDeviceInRangeDelegate.Equals(eventHandler))
+                    if (helper.m_PointerDeviceInRangeDelegate != null && helper.m_PointerDeviceInRangeDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1482,12 +1482,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-device-out-of-range handler with its own cookie.
         /// </summary>
-        public void add_PointerDeviceOutOfRange(DDynPicturesEvents_PointerDeviceOutOfRangeEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerDeviceOutOfRangeEventHandler PointerDeviceOutOfRange { add
         {
             lock (this)
             {
@@ -1499,7 +1499,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerDeviceOutOfRangeDelegate = eventHandler;
+                helper.m_PointerDeviceOutOfRangeDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1508,7 +1508,7 @@ namespace soldeRa
         /// Removes one pointer-device-out-of-range subscription; a call on a provider that never
         /// had an add returns at the null check.
         /// </summary>
-        public void remove_PointerDeviceOutOfRange(DDynPicturesEvents_PointerDeviceOutOfRangeEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1520,7 +1520,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerDeviceOutOfRangeDelegate != null && helper.m_PointerDeviceOutOfRangeDelegate.Equals(eventHandler))
+                    if (helper.m_PointerDeviceOutOfRangeDelegate != null && helper.m_PointerDeviceOutOfRangeDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1534,12 +1534,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-activate handler on a new helper.
         /// </summary>
-        public void add_PointerActivate(DDynPicturesEvents_PointerActivateEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerActivateEventHandler PointerActivate { add
         {
             lock (this)
             {
@@ -1551,7 +1551,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerActivateDelegate = eventHandler;
+                helper.m_PointerActivateDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1560,7 +1560,7 @@ namespace soldeRa
         /// Removes one pointer-activate subscription. For example, with four helpers of mixed
         /// events, removing this one sees count 4 and leaves three advised on the held connection.
         /// </summary>
-        public void remove_PointerActivate(DDynPicturesEvents_PointerActivateEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1572,7 +1572,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerActivateDelegate != null && helper.m_PointerActivateDelegate.Equals(eventHandler))
+                    if (helper.m_PointerActivateDelegate != null && helper.m_PointerActivateDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1586,12 +1586,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a pointer-capture-changed handler.
         /// </summary>
-        public void add_PointerCaptureChanged(DDynPicturesEvents_PointerCaptureChangedEventHandler eventHandler)
+        public event DDynPicturesEvents_PointerCaptureChangedEventHandler PointerCaptureChanged { add
         {
             lock (this)
             {
@@ -1603,7 +1603,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_PointerCaptureChangedDelegate = eventHandler;
+                helper.m_PointerCaptureChangedDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1612,7 +1612,7 @@ namespace soldeRa
         /// Removes one pointer-capture-changed subscription, unadvising its cookie before the
         /// release test runs.
         /// </summary>
-        public void remove_PointerCaptureChanged(DDynPicturesEvents_PointerCaptureChangedEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1624,7 +1624,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_PointerCaptureChangedDelegate != null && helper.m_PointerCaptureChangedDelegate.Equals(eventHandler))
+                    if (helper.m_PointerCaptureChangedDelegate != null && helper.m_PointerCaptureChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1638,7 +1638,7 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Keeps only the container; no COM call is made until the first add_, so a provider that
@@ -1654,7 +1654,7 @@ namespace soldeRa
         /// Subscribes an NCPointerDown handler, stored in m_NCPointerDownDelegate and kept apart
         /// from the PointerDown field.
         /// </summary>
-        public void add_NCPointerDown(DDynPicturesEvents_NCPointerDownEventHandler eventHandler)
+        public event DDynPicturesEvents_NCPointerDownEventHandler NCPointerDown { add
         {
             lock (this)
             {
@@ -1666,7 +1666,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_NCPointerDownDelegate = eventHandler;
+                helper.m_NCPointerDownDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1675,7 +1675,7 @@ namespace soldeRa
         /// Removes one NCPointerDown subscription; a handler added with add_PointerDown is not
         /// matched here.
         /// </summary>
-        public void remove_NCPointerDown(DDynPicturesEvents_NCPointerDownEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1687,7 +1687,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_NCPointerDownDelegate != null && helper.m_NCPointerDownDelegate.Equals(eventHandler))
+                    if (helper.m_NCPointerDownDelegate != null && helper.m_NCPointerDownDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1701,12 +1701,12 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an NCPointerUp handler on its own advised helper.
         /// </summary>
-        public void add_NCPointerUp(DDynPicturesEvents_NCPointerUpEventHandler eventHandler)
+        public event DDynPicturesEvents_NCPointerUpEventHandler NCPointerUp { add
         {
             lock (this)
             {
@@ -1718,7 +1718,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_NCPointerUpDelegate = eventHandler;
+                helper.m_NCPointerUpDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1726,7 +1726,7 @@ namespace soldeRa
         /// <summary>
         /// Removes one NCPointerUp subscription under the same lock that guards every add.
         /// </summary>
-        public void remove_NCPointerUp(DDynPicturesEvents_NCPointerUpEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1738,7 +1738,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_NCPointerUpDelegate != null && helper.m_NCPointerUpDelegate.Equals(eventHandler))
+                    if (helper.m_NCPointerUpDelegate != null && helper.m_NCPointerUpDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1752,13 +1752,13 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an NCPointerUpdate handler; like all adds, it may run Init first if the
         /// connection was released.
         /// </summary>
-        public void add_NCPointerUpdate(DDynPicturesEvents_NCPointerUpdateEventHandler eventHandler)
+        public event DDynPicturesEvents_NCPointerUpdateEventHandler NCPointerUpdate { add
         {
             lock (this)
             {
@@ -1770,7 +1770,7 @@ namespace soldeRa
                 int pdwCookie = 0;
                 m_ConnectionPoint.Advise(helper = new DDynPicturesEvents_SinkHelper(), out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_NCPointerUpdateDelegate = eventHandler;
+                helper.m_NCPointerUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1779,7 +1779,7 @@ namespace soldeRa
         /// Removes one NCPointerUpdate subscription. When this was the last helper of any event,
         /// the connection point is released and a later add must look it up again.
         /// </summary>
-        public void remove_NCPointerUpdate(DDynPicturesEvents_NCPointerUpdateEventHandler eventHandler)
+        remove
         {
             lock (this)
             {
@@ -1791,7 +1791,7 @@ namespace soldeRa
                 for (int index = 0; index < count; index++)
                 {
                     DDynPicturesEvents_SinkHelper helper = (DDynPicturesEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (helper.m_NCPointerUpdateDelegate != null && helper.m_NCPointerUpdateDelegate.Equals(eventHandler))
+                    if (helper.m_NCPointerUpdateDelegate != null && helper.m_NCPointerUpdateDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1805,16 +1805,19 @@ namespace soldeRa
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
-        /// Calls Finalize on this instance and then GC.SuppressFinalize, so the garbage collector
+        /// Calls Cleanup on this instance and then GC.SuppressFinalize, so the garbage collector
         /// does not run the finalizer for it later.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DDynPicturesEvents_SinkHelper)s).m_dwCookie); }
+        ~DDynPicturesEvents_EventProvider() { Cleanup(); }
     }
 }

@@ -66,7 +66,7 @@ namespace soldeRa
         /// are: take the lock, run Init if no connection point exists, advise a new helper, record
         /// its cookie and handler, and append it to the shared list.
         /// </summary>
-        public void add_OnWorkspaceStartup(DZenWorkspaceEvents_OnWorkspaceStartupEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnWorkspaceStartupEventHandler OnWorkspaceStartup { add
         {
             // The lock object is the provider itself, so these accessors exclude one another
             // across all events, and any outside code that locks on the provider instance waits on
@@ -93,7 +93,7 @@ namespace soldeRa
                 sinkHelper.m_dwCookie = cookie;
                 // Only this event's delegate field is set. The remove accessors rely on that,
                 // since each one matches only helpers whose field for its own event is non-null.
-                sinkHelper.m_OnWorkspaceStartupDelegate = eventHandler;
+                sinkHelper.m_OnWorkspaceStartupDelegate = value;
                 // Appended only after Advise succeeded, so every listed helper has a cookie from a
                 // completed Advise.
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -110,7 +110,7 @@ namespace soldeRa
         /// handler that was never added, or a null handler, matches nothing, and the call changes
         /// no state.
         /// </summary>
-        public void remove_OnWorkspaceStartup(DZenWorkspaceEvents_OnWorkspaceStartupEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -131,7 +131,7 @@ namespace soldeRa
                     // Delegate equality compares target and method, so a new delegate built from
                     // the same method on the same object matches the one added earlier. Helpers
                     // for other events have this field null and are skipped.
-                    if (sinkHelper.m_OnWorkspaceStartupDelegate != null && sinkHelper.m_OnWorkspaceStartupDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnWorkspaceStartupDelegate != null && sinkHelper.m_OnWorkspaceStartupDelegate.Equals(value))
                     {
                         // Removing from the list while iterating is harmless because the loop
                         // breaks right after, so the shifted indices are never read.
@@ -165,13 +165,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnWorkspaceExit, using the same shared connection point and list
         /// as the startup accessor. Example: after one startup and one exit subscription, the list
         /// holds two helpers in that order, each with its own cookie.
         /// </summary>
-        public void add_OnWorkspaceExit(DZenWorkspaceEvents_OnWorkspaceExitEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnWorkspaceExitEventHandler OnWorkspaceExit { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -184,7 +184,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnWorkspaceExitDelegate = eventHandler;
+                sinkHelper.m_OnWorkspaceExitDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -196,7 +196,7 @@ namespace soldeRa
         /// Unsubscribes from OnWorkspaceExit by matching only the exit field, so a startup helper
         /// holding the same delegate object is never taken by mistake.
         /// </summary>
-        public void remove_OnWorkspaceExit(DZenWorkspaceEvents_OnWorkspaceExitEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -212,7 +212,7 @@ namespace soldeRa
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
                     // Continuing the example, removing the exit handler finds it at index 1 and
                     // leaves the startup helper at index 0 alone.
-                    if (sinkHelper.m_OnWorkspaceExitDelegate != null && sinkHelper.m_OnWorkspaceExitDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnWorkspaceExitDelegate != null && sinkHelper.m_OnWorkspaceExitDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -230,13 +230,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnElementCreated. Adding the same handler twice runs Advise
         /// twice, leaves two helpers with different cookies in the list, and needs two matching
         /// remove calls to undo.
         /// </summary>
-        public void add_OnElementCreated(DZenWorkspaceEvents_OnElementCreatedEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnElementCreatedEventHandler OnElementCreated { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -249,7 +249,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnElementCreatedDelegate = eventHandler;
+                sinkHelper.m_OnElementCreatedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -261,7 +261,7 @@ namespace soldeRa
         /// Unsubscribes from OnElementCreated. When the handler was added twice, this call
         /// unadvises only the earlier helper; the later one stays in the list with its own cookie.
         /// </summary>
-        public void remove_OnElementCreated(DZenWorkspaceEvents_OnElementCreatedEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -275,7 +275,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnElementCreatedDelegate != null && sinkHelper.m_OnElementCreatedDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnElementCreatedDelegate != null && sinkHelper.m_OnElementCreatedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -293,12 +293,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnElementDeleted. The helper goes to the end of the shared list,
         /// after the helpers of every event added earlier.
         /// </summary>
-        public void add_OnElementDeleted(DZenWorkspaceEvents_OnElementDeletedEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnElementDeletedEventHandler OnElementDeleted { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -311,7 +311,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnElementDeletedDelegate = eventHandler;
+                sinkHelper.m_OnElementDeletedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -323,7 +323,7 @@ namespace soldeRa
         /// Unsubscribes from OnElementDeleted. If the handler is not found, the loop runs Count
         /// times and exits, leaving the list, the cookies and the connection point unchanged.
         /// </summary>
-        public void remove_OnElementDeleted(DZenWorkspaceEvents_OnElementDeletedEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -337,7 +337,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnElementDeletedDelegate != null && sinkHelper.m_OnElementDeletedDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnElementDeletedDelegate != null && sinkHelper.m_OnElementDeletedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -355,13 +355,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnElementDoubleClicked. Because the list is shared, this
         /// subscription alone keeps the connection point alive even after every other event has
         /// been unsubscribed.
         /// </summary>
-        public void add_OnElementDoubleClicked(DZenWorkspaceEvents_OnElementDoubleClickedEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnElementDoubleClickedEventHandler OnElementDoubleClicked { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -374,7 +374,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnElementDoubleClickedDelegate = eventHandler;
+                sinkHelper.m_OnElementDoubleClickedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -386,7 +386,7 @@ namespace soldeRa
         /// Unsubscribes from OnElementDoubleClicked. The scan runs from index 0 upward, so when
         /// several helpers hold equal handlers the oldest one is removed first.
         /// </summary>
-        public void remove_OnElementDoubleClicked(DZenWorkspaceEvents_OnElementDoubleClickedEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -400,7 +400,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnElementDoubleClickedDelegate != null && sinkHelper.m_OnElementDoubleClickedDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnElementDoubleClickedDelegate != null && sinkHelper.m_OnElementDoubleClickedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -418,13 +418,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPreBuild. The field written here and the field compared in
         /// remove_OnPreBuild must stay the same. Pairing an add with another event's field would
         /// leave helpers that this event's remove accessor cannot find.
         /// </summary>
-        public void add_OnPreBuild(DZenWorkspaceEvents_OnPreBuildEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPreBuildEventHandler OnPreBuild { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -437,7 +437,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPreBuildDelegate = eventHandler;
+                sinkHelper.m_OnPreBuildDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -449,7 +449,7 @@ namespace soldeRa
         /// Unsubscribes from OnPreBuild. When called before any add, it finds the list null and
         /// returns at once without error.
         /// </summary>
-        public void remove_OnPreBuild(DZenWorkspaceEvents_OnPreBuildEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -463,7 +463,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPreBuildDelegate != null && sinkHelper.m_OnPreBuildDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPreBuildDelegate != null && sinkHelper.m_OnPreBuildDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -481,13 +481,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPostBuild. Pre-build and post-build handlers are separate
         /// subscriptions, each with its own helper and cookie, even when the same delegate is used
         /// for both.
         /// </summary>
-        public void add_OnPostBuild(DZenWorkspaceEvents_OnPostBuildEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPostBuildEventHandler OnPostBuild { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -500,7 +500,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPostBuildDelegate = eventHandler;
+                sinkHelper.m_OnPostBuildDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -512,7 +512,7 @@ namespace soldeRa
         /// Unsubscribes from OnPostBuild. Removing the post-build handler leaves a pre-build
         /// subscription of the same delegate in place, since only the post-build field is compared.
         /// </summary>
-        public void remove_OnPostBuild(DZenWorkspaceEvents_OnPostBuildEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -526,7 +526,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPostBuildDelegate != null && sinkHelper.m_OnPostBuildDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPostBuildDelegate != null && sinkHelper.m_OnPostBuildDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -544,12 +544,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPreTransport; the helper is created and advised under the
         /// provider's lock like every other subscription.
         /// </summary>
-        public void add_OnPreTransport(DZenWorkspaceEvents_OnPreTransportEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPreTransportEventHandler OnPreTransport { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -564,7 +564,7 @@ namespace soldeRa
                 // any other thread calling an accessor on this provider waits until it returns.
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPreTransportDelegate = eventHandler;
+                sinkHelper.m_OnPreTransportDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -576,7 +576,7 @@ namespace soldeRa
         /// Unsubscribes from OnPreTransport, matching only helpers whose pre-transport field is
         /// set.
         /// </summary>
-        public void remove_OnPreTransport(DZenWorkspaceEvents_OnPreTransportEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -590,7 +590,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPreTransportDelegate != null && sinkHelper.m_OnPreTransportDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPreTransportDelegate != null && sinkHelper.m_OnPreTransportDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         // Unadvise is likewise made under the lock, and the helper has already
@@ -610,12 +610,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPostTransport, as a registration independent of any
         /// OnPreTransport subscription.
         /// </summary>
-        public void add_OnPostTransport(DZenWorkspaceEvents_OnPostTransportEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPostTransportEventHandler OnPostTransport { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -630,7 +630,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPostTransportDelegate = eventHandler;
+                sinkHelper.m_OnPostTransportDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -642,7 +642,7 @@ namespace soldeRa
         /// Unsubscribes from OnPostTransport. The loop bound is the Count read before removal,
         /// which stays valid because the loop ends at the first RemoveAt.
         /// </summary>
-        public void remove_OnPostTransport(DZenWorkspaceEvents_OnPostTransportEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -656,7 +656,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPostTransportDelegate != null && sinkHelper.m_OnPostTransportDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPostTransportDelegate != null && sinkHelper.m_OnPostTransportDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -674,13 +674,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnProjectLoaded. If this is the first subscription since a
         /// teardown, Init runs inside this call, and the FindConnectionPoint round trip adds to its
         /// cost.
         /// </summary>
-        public void add_OnProjectLoaded(DZenWorkspaceEvents_OnProjectLoadedEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnProjectLoadedEventHandler OnProjectLoaded { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -693,7 +693,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnProjectLoadedDelegate = eventHandler;
+                sinkHelper.m_OnProjectLoadedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -705,7 +705,7 @@ namespace soldeRa
         /// Unsubscribes from OnProjectLoaded. The helper's other delegate fields are null, so a
         /// match can only come from this event's field.
         /// </summary>
-        public void remove_OnProjectLoaded(DZenWorkspaceEvents_OnProjectLoadedEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -719,7 +719,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnProjectLoadedDelegate != null && sinkHelper.m_OnProjectLoadedDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnProjectLoadedDelegate != null && sinkHelper.m_OnProjectLoadedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -737,11 +737,11 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPreProjectUnload with one new helper and one new cookie.
         /// </summary>
-        public void add_OnPreProjectUnload(DZenWorkspaceEvents_OnPreProjectUnloadEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPreProjectUnloadEventHandler OnPreProjectUnload { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -754,7 +754,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPreProjectUnloadDelegate = eventHandler;
+                sinkHelper.m_OnPreProjectUnloadDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -767,7 +767,7 @@ namespace soldeRa
         /// entry, Count is 1, so after Unadvise the connection point is released and both shared
         /// fields become null.
         /// </summary>
-        public void remove_OnPreProjectUnload(DZenWorkspaceEvents_OnPreProjectUnloadEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -781,7 +781,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPreProjectUnloadDelegate != null && sinkHelper.m_OnPreProjectUnloadDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPreProjectUnloadDelegate != null && sinkHelper.m_OnPreProjectUnloadDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -799,12 +799,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnObjectCreated, separately from OnElementCreated: each event
         /// has its own delegate field on the helper and its own accessor pair.
         /// </summary>
-        public void add_OnObjectCreated(DZenWorkspaceEvents_OnObjectCreatedEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnObjectCreatedEventHandler OnObjectCreated { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -817,7 +817,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnObjectCreatedDelegate = eventHandler;
+                sinkHelper.m_OnObjectCreatedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -829,7 +829,7 @@ namespace soldeRa
         /// Unsubscribes from OnObjectCreated. An OnElementCreated helper holding the same delegate
         /// is not matched, because its object-created field is null.
         /// </summary>
-        public void remove_OnObjectCreated(DZenWorkspaceEvents_OnObjectCreatedEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -843,7 +843,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnObjectCreatedDelegate != null && sinkHelper.m_OnObjectCreatedDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnObjectCreatedDelegate != null && sinkHelper.m_OnObjectCreatedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -861,13 +861,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnRTConnect. When this follows a full teardown, Init obtains a
         /// new connection point from the container, and the list is new as well, so cookies from
         /// before the teardown are never mixed with cookies issued now.
         /// </summary>
-        public void add_OnRTConnect(DZenWorkspaceEvents_OnRTConnectEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnRTConnectEventHandler OnRTConnect { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -880,7 +880,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnRTConnectDelegate = eventHandler;
+                sinkHelper.m_OnRTConnectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -892,7 +892,7 @@ namespace soldeRa
         /// Unsubscribes from OnRTConnect; only the helper's own cookie is unadvised, and helpers of
         /// other events keep their registrations.
         /// </summary>
-        public void remove_OnRTConnect(DZenWorkspaceEvents_OnRTConnectEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -906,7 +906,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnRTConnectDelegate != null && sinkHelper.m_OnRTConnectDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnRTConnectDelegate != null && sinkHelper.m_OnRTConnectDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -924,12 +924,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnRTConnectionFailed. A combined delegate may be passed; it is
         /// stored as one value in one helper.
         /// </summary>
-        public void add_OnRTConnectionFailed(DZenWorkspaceEvents_OnRTConnectionFailedEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnRTConnectionFailedEventHandler OnRTConnectionFailed { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -942,7 +942,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnRTConnectionFailedDelegate = eventHandler;
+                sinkHelper.m_OnRTConnectionFailedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -954,7 +954,7 @@ namespace soldeRa
         /// Unsubscribes from OnRTConnectionFailed. For a combined delegate, Equals compares whole
         /// invocation lists, so passing only one of its parts finds no match.
         /// </summary>
-        public void remove_OnRTConnectionFailed(DZenWorkspaceEvents_OnRTConnectionFailedEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -968,7 +968,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnRTConnectionFailedDelegate != null && sinkHelper.m_OnRTConnectionFailedDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnRTConnectionFailedDelegate != null && sinkHelper.m_OnRTConnectionFailedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -986,12 +986,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnRTConnectionTerminated, appending one more helper to the list
         /// that all events share.
         /// </summary>
-        public void add_OnRTConnectionTerminated(DZenWorkspaceEvents_OnRTConnectionTerminatedEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnRTConnectionTerminatedEventHandler OnRTConnectionTerminated { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1004,7 +1004,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnRTConnectionTerminatedDelegate = eventHandler;
+                sinkHelper.m_OnRTConnectionTerminatedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1016,7 +1016,7 @@ namespace soldeRa
         /// Unsubscribes from OnRTConnectionTerminated. The Monitor lock is reentrant, so a thread
         /// that already holds the provider's lock can make this call without blocking itself.
         /// </summary>
-        public void remove_OnRTConnectionTerminated(DZenWorkspaceEvents_OnRTConnectionTerminatedEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1030,7 +1030,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnRTConnectionTerminatedDelegate != null && sinkHelper.m_OnRTConnectionTerminatedDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnRTConnectionTerminatedDelegate != null && sinkHelper.m_OnRTConnectionTerminatedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1048,13 +1048,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPreRestoreProject. Pre-restore and post-restore handlers are
         /// independent entries, so unsubscribing one leaves the other and the connection point as
         /// they are.
         /// </summary>
-        public void add_OnPreRestoreProject(DZenWorkspaceEvents_OnPreRestoreProjectEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPreRestoreProjectEventHandler OnPreRestoreProject { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1067,7 +1067,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPreRestoreProjectDelegate = eventHandler;
+                sinkHelper.m_OnPreRestoreProjectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1079,7 +1079,7 @@ namespace soldeRa
         /// Unsubscribes from OnPreRestoreProject by comparing only the pre-restore field of each
         /// listed helper.
         /// </summary>
-        public void remove_OnPreRestoreProject(DZenWorkspaceEvents_OnPreRestoreProjectEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1093,7 +1093,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPreRestoreProjectDelegate != null && sinkHelper.m_OnPreRestoreProjectDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPreRestoreProjectDelegate != null && sinkHelper.m_OnPreRestoreProjectDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1111,12 +1111,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPostRestoreProject; the new helper lands after any pre-restore
         /// helper added earlier.
         /// </summary>
-        public void add_OnPostRestoreProject(DZenWorkspaceEvents_OnPostRestoreProjectEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPostRestoreProjectEventHandler OnPostRestoreProject { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1129,7 +1129,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPostRestoreProjectDelegate = eventHandler;
+                sinkHelper.m_OnPostRestoreProjectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1142,7 +1142,7 @@ namespace soldeRa
         /// post-restore; removing post-restore sees Count 2, deletes index 1, and keeps the
         /// connection point for the pre-restore helper.
         /// </summary>
-        public void remove_OnPostRestoreProject(DZenWorkspaceEvents_OnPostRestoreProjectEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1156,7 +1156,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPostRestoreProjectDelegate != null && sinkHelper.m_OnPostRestoreProjectDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPostRestoreProjectDelegate != null && sinkHelper.m_OnPostRestoreProjectDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1174,12 +1174,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPreBackupProject, running Init first if no connection point
         /// currently exists.
         /// </summary>
-        public void add_OnPreBackupProject(DZenWorkspaceEvents_OnPreBackupProjectEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPreBackupProjectEventHandler OnPreBackupProject { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1192,7 +1192,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPreBackupProjectDelegate = eventHandler;
+                sinkHelper.m_OnPreBackupProjectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1204,7 +1204,7 @@ namespace soldeRa
         /// Unsubscribes from OnPreBackupProject. Once the list has gone to null, a further remove
         /// call for any event returns early instead of scanning.
         /// </summary>
-        public void remove_OnPreBackupProject(DZenWorkspaceEvents_OnPreBackupProjectEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1218,7 +1218,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPreBackupProjectDelegate != null && sinkHelper.m_OnPreBackupProjectDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPreBackupProjectDelegate != null && sinkHelper.m_OnPreBackupProjectDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1236,12 +1236,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPostBackupProject. The handler is held by its helper, and the
         /// helper by the shared list, until a matching remove drops it.
         /// </summary>
-        public void add_OnPostBackupProject(DZenWorkspaceEvents_OnPostBackupProjectEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPostBackupProjectEventHandler OnPostBackupProject { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1254,7 +1254,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPostBackupProjectDelegate = eventHandler;
+                sinkHelper.m_OnPostBackupProjectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1267,7 +1267,7 @@ namespace soldeRa
         /// path, including the early return and any exception thrown by Unadvise or
         /// ReleaseComObject.
         /// </summary>
-        public void remove_OnPostBackupProject(DZenWorkspaceEvents_OnPostBackupProjectEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1281,7 +1281,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPostBackupProjectDelegate != null && sinkHelper.m_OnPostBackupProjectDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPostBackupProjectDelegate != null && sinkHelper.m_OnPostBackupProjectDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1299,12 +1299,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPreVSTADebugStart, a subscription separate from
         /// OnVSTADebugStart, with its own field and cookie.
         /// </summary>
-        public void add_OnPreVSTADebugStart(DZenWorkspaceEvents_OnPreVSTADebugStartEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPreVSTADebugStartEventHandler OnPreVSTADebugStart { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1317,7 +1317,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPreVSTADebugStartDelegate = eventHandler;
+                sinkHelper.m_OnPreVSTADebugStartDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1329,7 +1329,7 @@ namespace soldeRa
         /// Unsubscribes from OnPreVSTADebugStart, matching only helpers whose pre-start field is
         /// set.
         /// </summary>
-        public void remove_OnPreVSTADebugStart(DZenWorkspaceEvents_OnPreVSTADebugStartEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1343,7 +1343,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPreVSTADebugStartDelegate != null && sinkHelper.m_OnPreVSTADebugStartDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPreVSTADebugStartDelegate != null && sinkHelper.m_OnPreVSTADebugStartDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1361,12 +1361,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnVSTADebugStart. Each add costs one Advise call, so N
         /// subscriptions across all events mean N registrations on the same connection point.
         /// </summary>
-        public void add_OnVSTADebugStart(DZenWorkspaceEvents_OnVSTADebugStartEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnVSTADebugStartEventHandler OnVSTADebugStart { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1379,7 +1379,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnVSTADebugStartDelegate = eventHandler;
+                sinkHelper.m_OnVSTADebugStartDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1391,7 +1391,7 @@ namespace soldeRa
         /// Unsubscribes from OnVSTADebugStart. Example: three helpers are listed and this one is at
         /// index 2; RemoveAt(2) leaves two, and because Count was 3 the connection point stays.
         /// </summary>
-        public void remove_OnVSTADebugStart(DZenWorkspaceEvents_OnVSTADebugStartEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1405,7 +1405,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnVSTADebugStartDelegate != null && sinkHelper.m_OnVSTADebugStartDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnVSTADebugStartDelegate != null && sinkHelper.m_OnVSTADebugStartDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1425,12 +1425,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPreVSTADebugStop. List order follows add order across all
         /// events, and that order decides which of several equal handlers a remove finds first.
         /// </summary>
-        public void add_OnPreVSTADebugStop(DZenWorkspaceEvents_OnPreVSTADebugStopEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPreVSTADebugStopEventHandler OnPreVSTADebugStop { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1443,7 +1443,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPreVSTADebugStopDelegate = eventHandler;
+                sinkHelper.m_OnPreVSTADebugStopDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1455,7 +1455,7 @@ namespace soldeRa
         /// Unsubscribes from OnPreVSTADebugStop. After a match, the provider holds no further
         /// reference to the removed helper.
         /// </summary>
-        public void remove_OnPreVSTADebugStop(DZenWorkspaceEvents_OnPreVSTADebugStopEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1469,7 +1469,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPreVSTADebugStopDelegate != null && sinkHelper.m_OnPreVSTADebugStopDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPreVSTADebugStopDelegate != null && sinkHelper.m_OnPreVSTADebugStopDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1487,12 +1487,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnVSTADebugStopped, independently of any OnPreVSTADebugStop
         /// subscription made with the same delegate.
         /// </summary>
-        public void add_OnVSTADebugStopped(DZenWorkspaceEvents_OnVSTADebugStoppedEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnVSTADebugStoppedEventHandler OnVSTADebugStopped { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1505,7 +1505,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnVSTADebugStoppedDelegate = eventHandler;
+                sinkHelper.m_OnVSTADebugStoppedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1517,7 +1517,7 @@ namespace soldeRa
         /// Unsubscribes from OnVSTADebugStopped. A second call with the same handler finds nothing
         /// unless that handler had been added more than once.
         /// </summary>
-        public void remove_OnVSTADebugStopped(DZenWorkspaceEvents_OnVSTADebugStoppedEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1531,7 +1531,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnVSTADebugStoppedDelegate != null && sinkHelper.m_OnVSTADebugStoppedDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnVSTADebugStoppedDelegate != null && sinkHelper.m_OnVSTADebugStoppedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1549,11 +1549,11 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPreVSTAUpdate, giving it one helper and one cookie of its own.
         /// </summary>
-        public void add_OnPreVSTAUpdate(DZenWorkspaceEvents_OnPreVSTAUpdateEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPreVSTAUpdateEventHandler OnPreVSTAUpdate { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1566,7 +1566,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPreVSTAUpdateDelegate = eventHandler;
+                sinkHelper.m_OnPreVSTAUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1577,7 +1577,7 @@ namespace soldeRa
         /// <summary>
         /// Unsubscribes from OnPreVSTAUpdate, taking out at most one helper per call.
         /// </summary>
-        public void remove_OnPreVSTAUpdate(DZenWorkspaceEvents_OnPreVSTAUpdateEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1593,7 +1593,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPreVSTAUpdateDelegate != null && sinkHelper.m_OnPreVSTAUpdateDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPreVSTAUpdateDelegate != null && sinkHelper.m_OnPreVSTAUpdateDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1611,12 +1611,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Subscribes a handler to OnPostVSTAUpdate; it becomes the last entry of the shared list
         /// until another add follows.
         /// </summary>
-        public void add_OnPostVSTAUpdate(DZenWorkspaceEvents_OnPostVSTAUpdateEventHandler eventHandler)
+        public event DZenWorkspaceEvents_OnPostVSTAUpdateEventHandler OnPostVSTAUpdate { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1629,7 +1629,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPostVSTAUpdateDelegate = eventHandler;
+                sinkHelper.m_OnPostVSTAUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -1641,7 +1641,7 @@ namespace soldeRa
         /// Unsubscribes from OnPostVSTAUpdate with the same first-match scan as every other remove
         /// accessor.
         /// </summary>
-        public void remove_OnPostVSTAUpdate(DZenWorkspaceEvents_OnPostVSTAUpdateEventHandler eventHandler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1658,7 +1658,7 @@ namespace soldeRa
                 for (int i = 0; i < Count; i++)
                 {
                     soldeRa.DZenWorkspaceEvents_SinkHelper sinkHelper = (soldeRa.DZenWorkspaceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (sinkHelper.m_OnPostVSTAUpdateDelegate != null && sinkHelper.m_OnPostVSTAUpdateDelegate.Equals(eventHandler))
+                    if (sinkHelper.m_OnPostVSTAUpdateDelegate != null && sinkHelper.m_OnPostVSTAUpdateDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1676,7 +1676,7 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Wraps an event source object. Only its IConnectionPointContainer interface is kept, and
         /// nothing is advised until the first add accessor runs. The cast throws
@@ -1687,14 +1687,17 @@ namespace soldeRa
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         /// <summary>
-        /// Ends the provider by running its Finalize method, then telling the garbage collector not
-        /// to run that finalizer again, so the teardown happens once.
+        /// Ends the provider by running Cleanup, then telling the garbage collector not to run the
+        /// finalizer, which does the same cleanup, so the teardown happens once.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DZenWorkspaceEvents_SinkHelper)s).m_dwCookie); }
+        ~DZenWorkspaceEvents_EventProvider() { Cleanup(); }
     }
 }
 

@@ -22,6 +22,12 @@ namespace soldeRa
         [DispId(253)]
         bool CreateDynProperty([MarshalAs(UnmanagedType.BStr)] string bsPath);
 
+        [DispId(2)]
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(7)]
+        string Guid { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
         [DispId(3)]
         void Reload([In] bool bMody);
 

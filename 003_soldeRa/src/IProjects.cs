@@ -17,6 +17,9 @@ namespace soldeRa
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         Project ItemHidden([MarshalAs(UnmanagedType.Struct)] [In] object vID);
 
+        [DispId(6)]
+        int CountHidden { get; }
+
         [DispId(4)]
         bool Create();
 

@@ -158,6 +158,19 @@ namespace soldeRa {
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(4)]
         public virtual extern object SelectedCRIds([MarshalAs(UnmanagedType.BStr)] string bstrScreenName);
+        public virtual extern event DBatchManagerEvents_PhaseProgressEventHandler PhaseProgress;
+        public virtual extern event DBatchManagerEvents_PhaseExecutionErrorEventHandler PhaseExecutionError;
+        public virtual extern event DBatchManagerEvents_PhaseStateChangedEventHandler PhaseStateChanged;
+        public virtual extern event DBatchManagerEvents_PhaseModeChangedEventHandler PhaseModeChanged;
+        public virtual extern event DBatchManagerEvents_PhaseRuntimeEventEventHandler PhaseRuntimeEvent;
+        public virtual extern event DBatchManagerEvents_PhaseCommunicationErrorEventHandler PhaseCommunicationError;
+        public virtual extern event DBatchManagerEvents_PhasePlcErrorEventHandler PhasePlcError;
+        public virtual extern event DBatchManagerEvents_PhaseEscapeEventHandler PhaseEscape;
+        public virtual extern event DBatchManagerEvents_ControlRecipePhaseEditedEventHandler ControlRecipePhaseEdited;
+        public virtual extern event DBatchManagerEvents_RecipeStateChangedEventHandler RecipeStateChanged;
+        public virtual extern event DBatchManagerEvents_RecipeModeChangedEventHandler RecipeModeChanged;
+        public virtual extern event DBatchManagerEvents_MRSelectionChangedEventHandler MRSelectionChanged;
+        public virtual extern event DBatchManagerEvents_CRSelectionChangedEventHandler CRSelectionChanged;
     }
 
     /// <summary>
@@ -255,6 +268,10 @@ namespace soldeRa {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(5)]
         public virtual extern CelItems CelItems([MarshalAs(UnmanagedType.BStr)] string strFilter);
+        public virtual extern event DCelEvents_CelItemAddedEventHandler CelItemAdded;
+        public virtual extern event DCelEvents_CelListSelectionChangedEventHandler CelListSelectionChanged;
+        public virtual extern event DCelEvents_CelItemCommentChangedEventHandler CelItemCommentChanged;
+        public virtual extern event DCelEvents_SelectionChangedExEventHandler SelectionChangedEx;
     }
 
     /// <summary>

@@ -187,6 +187,9 @@ namespace soldeRa
         [global::System.Runtime.InteropServices.DispIdAttribute(56)]
         public virtual extern bool IsDifferent();
         #endregion
+        public virtual extern event DDynPictureEvents_OpenEventHandler Open;
+        public virtual extern event DDynPictureEvents_CloseEventHandler Close;
+        public virtual extern event DDynPictureEvents_TimerEventHandler Timer;
     }
     
     /// <summary>
@@ -293,6 +296,38 @@ namespace soldeRa
         [global::System.Runtime.InteropServices.DispIdAttribute(17)]
         public virtual extern object GetPointerInfo([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vPointerId);
         #endregion
+        public virtual extern event DDynPicturesEvents_TouchEventEventHandler TouchEvent;
+        public virtual extern event DDynPicturesEvents_TouchManipulationStartEventEventHandler TouchManipulationStartEvent;
+        public virtual extern event DDynPicturesEvents_TouchManipulationDeltaEventEventHandler TouchManipulationDeltaEvent;
+        public virtual extern event DDynPicturesEvents_TouchManipulationCompleteEventEventHandler TouchManipulationCompleteEvent;
+        public virtual extern event DDynPicturesEvents_OpenEventHandler Open;
+        public virtual extern event DDynPicturesEvents_CloseEventHandler Close;
+        public virtual extern event DDynPicturesEvents_WindowPosChangedEventHandler WindowPosChanged;
+        public virtual extern event DDynPicturesEvents_ElementInitEventHandler ElementInit;
+        public virtual extern event DDynPicturesEvents_ElementRightButtonDblClkEventHandler ElementRightButtonDblClk;
+        public virtual extern event DDynPicturesEvents_ElementRightButtonDownEventHandler ElementRightButtonDown;
+        public virtual extern event DDynPicturesEvents_ElementRightButtonUpEventHandler ElementRightButtonUp;
+        public virtual extern event DDynPicturesEvents_ElementLeftButtonDblClickEventHandler ElementLeftButtonDblClick;
+        public virtual extern event DDynPicturesEvents_ElementLeftButtonDownEventHandler ElementLeftButtonDown;
+        public virtual extern event DDynPicturesEvents_ElementLeftButtonUpEventHandler ElementLeftButtonUp;
+        public virtual extern event DDynPicturesEvents_ElementMouseOverEventHandler ElementMouseOver;
+        public virtual extern event DDynPicturesEvents_PictureGestureEventHandler PictureGesture;
+        public virtual extern event DDynPicturesEvents_ElementGestureEventHandler ElementGesture;
+        public virtual extern event DDynPicturesEvents_PointerDownEventHandler PointerDown;
+        public virtual extern event DDynPicturesEvents_PointerEnterEventHandler PointerEnter;
+        public virtual extern event DDynPicturesEvents_PointerLeaveEventHandler PointerLeave;
+        public virtual extern event DDynPicturesEvents_PointerUpEventHandler PointerUp;
+        public virtual extern event DDynPicturesEvents_PointerUpdateEventHandler PointerUpdate;
+        public virtual extern event DDynPicturesEvents_PointerWheelEventHandler PointerWheel;
+        public virtual extern event DDynPicturesEvents_PointerHWheelEventHandler PointerHWheel;
+        public virtual extern event DDynPicturesEvents_PointerDeviceChangeEventHandler PointerDeviceChange;
+        public virtual extern event DDynPicturesEvents_PointerDeviceInRangeEventHandler PointerDeviceInRange;
+        public virtual extern event DDynPicturesEvents_PointerDeviceOutOfRangeEventHandler PointerDeviceOutOfRange;
+        public virtual extern event DDynPicturesEvents_NCPointerDownEventHandler NCPointerDown;
+        public virtual extern event DDynPicturesEvents_NCPointerUpEventHandler NCPointerUp;
+        public virtual extern event DDynPicturesEvents_NCPointerUpdateEventHandler NCPointerUpdate;
+        public virtual extern event DDynPicturesEvents_PointerActivateEventHandler PointerActivate;
+        public virtual extern event DDynPicturesEvents_PointerCaptureChangedEventHandler PointerCaptureChanged;
     }
     
     /// <summary>

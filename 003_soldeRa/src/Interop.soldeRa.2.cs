@@ -99,7 +99,7 @@ namespace soldeRa
         /// same delegate twice gives two sinks, and the handler runs twice per event until it is
         /// removed twice.
         /// </summary>
-        public void add_CheckInterlocking(DALCEngineEvents_CheckInterlockingEventHandler handler)
+        public event DALCEngineEvents_CheckInterlockingEventHandler CheckInterlocking { add
         {
             // Locks on the provider object itself, so concurrent add and remove calls on this
             // provider run one at a time.
@@ -117,7 +117,7 @@ namespace soldeRa
                 // between Advise and the delegate assignment finds a null delegate and is ignored.
                 m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_CheckInterlockingDelegate = handler;
+                tmpSinkHelper.m_CheckInterlockingDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -131,7 +131,7 @@ namespace soldeRa
         /// method, so one remove undoes one add. A handler that was never added, or a call before
         /// any add, changes nothing.
         /// </summary>
-        public void remove_CheckInterlocking(DALCEngineEvents_CheckInterlockingEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -145,7 +145,7 @@ namespace soldeRa
                     {
                         DALCEngineEvents_SinkHelper tmpSinkHelper = ((DALCEngineEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                         if (((tmpSinkHelper.m_CheckInterlockingDelegate != null)
-                                    && tmpSinkHelper.m_CheckInterlockingDelegate.Equals(handler)))
+                                    && tmpSinkHelper.m_CheckInterlockingDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(pos);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -167,7 +167,7 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Only stores the source object; no connection point is looked up until the first handler
@@ -302,7 +302,7 @@ namespace soldeRa
         /// Advises a new sink that carries only the CelItemAdded delegate. Each call adds another
         /// sink, even for a delegate already subscribed.
         /// </summary>
-        public void add_CelItemAdded(DCelEvents_CelItemAddedEventHandler handler)
+        public event DCelEvents_CelItemAddedEventHandler CelItemAdded { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -317,7 +317,7 @@ namespace soldeRa
                 // arriving before the delegate is set is ignored.
                 m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_CelItemAddedDelegate = handler;
+                tmpSinkHelper.m_CelItemAddedDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -330,7 +330,7 @@ namespace soldeRa
         /// Scans the shared list but tests only the CelItemAdded field, so sinks added for the
         /// other three events are skipped and left advised.
         /// </summary>
-        public void remove_CelItemAdded(DCelEvents_CelItemAddedEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -342,7 +342,7 @@ namespace soldeRa
                     {
                         DCelEvents_SinkHelper tmpSinkHelper = ((DCelEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                         if (((tmpSinkHelper.m_CelItemAddedDelegate != null)
-                                    && tmpSinkHelper.m_CelItemAddedDelegate.Equals(handler)))
+                                    && tmpSinkHelper.m_CelItemAddedDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(pos);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -366,13 +366,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same as add_CelItemAdded but fills only the CelListSelectionChanged delegate of the new
         /// sink.
         /// </summary>
-        public void add_CelListSelectionChanged(DCelEvents_CelListSelectionChangedEventHandler handler)
+        public event DCelEvents_CelListSelectionChangedEventHandler CelListSelectionChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -385,7 +385,7 @@ namespace soldeRa
                 int tmpCookie;
                 m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_CelListSelectionChangedDelegate = handler;
+                tmpSinkHelper.m_CelListSelectionChangedDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -398,7 +398,7 @@ namespace soldeRa
         /// Matches only on the CelListSelectionChanged field; the connection point is released only
         /// when the shared list becomes empty.
         /// </summary>
-        public void remove_CelListSelectionChanged(DCelEvents_CelListSelectionChangedEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -410,7 +410,7 @@ namespace soldeRa
                     {
                         DCelEvents_SinkHelper tmpSinkHelper = ((DCelEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                         if (((tmpSinkHelper.m_CelListSelectionChangedDelegate != null)
-                                    && tmpSinkHelper.m_CelListSelectionChangedDelegate.Equals(handler)))
+                                    && tmpSinkHelper.m_CelListSelectionChangedDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(pos);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -429,13 +429,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Advises a new sink holding only the CelItemCommentChanged delegate; duplicates add
         /// duplicate sinks.
         /// </summary>
-        public void add_CelItemCommentChanged(DCelEvents_CelItemCommentChangedEventHandler handler)
+        public event DCelEvents_CelItemCommentChangedEventHandler CelItemCommentChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -448,7 +448,7 @@ namespace soldeRa
                 int tmpCookie;
                 m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_CelItemCommentChangedDelegate = handler;
+                tmpSinkHelper.m_CelItemCommentChangedDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -461,7 +461,7 @@ namespace soldeRa
         /// Removes the first sink whose CelItemCommentChanged delegate equals the handler; a sink
         /// already unset for this event never matches.
         /// </summary>
-        public void remove_CelItemCommentChanged(DCelEvents_CelItemCommentChangedEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -473,7 +473,7 @@ namespace soldeRa
                     {
                         DCelEvents_SinkHelper tmpSinkHelper = ((DCelEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                         if (((tmpSinkHelper.m_CelItemCommentChangedDelegate != null)
-                                    && tmpSinkHelper.m_CelItemCommentChangedDelegate.Equals(handler)))
+                                    && tmpSinkHelper.m_CelItemCommentChangedDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(pos);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -492,12 +492,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Advises a new sink holding only the SelectionChangedEx delegate.
         /// </summary>
-        public void add_SelectionChangedEx(DCelEvents_SelectionChangedExEventHandler handler)
+        public event DCelEvents_SelectionChangedExEventHandler SelectionChangedEx { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -510,7 +510,7 @@ namespace soldeRa
                 int tmpCookie;
                 m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_SelectionChangedExDelegate = handler;
+                tmpSinkHelper.m_SelectionChangedExDelegate = value;
                 m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
             finally
@@ -523,7 +523,7 @@ namespace soldeRa
         /// Matches only on the SelectionChangedEx field; a missing handler leaves the list and
         /// connection point untouched.
         /// </summary>
-        public void remove_SelectionChangedEx(DCelEvents_SelectionChangedExEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -535,7 +535,7 @@ namespace soldeRa
                     {
                         DCelEvents_SinkHelper tmpSinkHelper = ((DCelEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                         if (((tmpSinkHelper.m_SelectionChangedExDelegate != null)
-                                    && tmpSinkHelper.m_SelectionChangedExDelegate.Equals(handler)))
+                                    && tmpSinkHelper.m_SelectionChangedExDelegate.Equals(value)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(pos);
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -554,7 +554,7 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Keeps the source object; the connection point is looked up by the first add of any of

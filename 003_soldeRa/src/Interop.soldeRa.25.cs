@@ -27,6 +27,10 @@ namespace soldeRa
         [DispId(253)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual bool CreateDynProperty([MarshalAs(UnmanagedType.BStr)] string @bsPath);
+        [DispId(2)]
+        public extern virtual string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(7)]
+        public extern virtual string Guid { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(3)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual void Reload(bool bMody);
@@ -194,6 +198,20 @@ namespace soldeRa
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual BatchManager BatchManager();
+        public extern virtual event DProjectEvents_ActiveEventHandler Active;
+        public extern virtual event DProjectEvents_InactiveEventHandler Inactive;
+        public extern virtual event DProjectEvents_ServerToSbEventHandler ServerToSb;
+        public extern virtual event DProjectEvents_SbToServerEventHandler SbToServer;
+        public extern virtual event DProjectEvents_FirePreReloadEventHandler FirePreReload;
+        public extern virtual event DProjectEvents_FirePostReloadEventHandler FirePostReload;
+        public extern virtual event DProjectEvents_OnNetReceiveEventHandler OnNetReceive;
+        public extern virtual event DProjectEvents_OnPreVSTADebugStartEventHandler OnPreVSTADebugStart;
+        public extern virtual event DProjectEvents_OnVSTADebugStartEventHandler OnVSTADebugStart;
+        public extern virtual event DProjectEvents_OnPreVSTADebugStopEventHandler OnPreVSTADebugStop;
+        public extern virtual event DProjectEvents_OnVSTADebugStoppedEventHandler OnVSTADebugStopped;
+        public extern virtual event DProjectEvents_OnPreVSTAUpdateEventHandler OnPreVSTAUpdate;
+        public extern virtual event DProjectEvents_OnPostVSTAUpdateEventHandler OnPostVSTAUpdate;
+        public extern virtual event DProjectEvents_OnMessageSetDestinationEventHandler OnMessageSetDestination;
     }
 
     [ComImport()]
@@ -211,6 +229,8 @@ namespace soldeRa
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual Project ItemHidden([MarshalAs(UnmanagedType.Struct)] object vID);
+        [DispId(6)]
+        public extern virtual int CountHidden { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         [DispId(4)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual bool Create();

@@ -144,6 +144,7 @@ namespace soldeRa {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(253)]
         public virtual extern bool CreateDynProperty([MarshalAs(UnmanagedType.BStr)] string bsPath);
+        public virtual extern event DSysModelEvents_ModelGroupSelectedEventHandler ModelGroupSelected;
     }
 
     /// <summary>
@@ -217,6 +218,10 @@ namespace soldeRa {
         [DispId(18)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Variable ItemVariable([MarshalAs(UnmanagedType.Struct)] object vPv);
+        public virtual extern event DTaskEvents_InitEventHandler Init;
+        public virtual extern event DTaskEvents_MainEventHandler Main;
+        public virtual extern event DTaskEvents_TimerEventHandler Timer;
+        public virtual extern event DTaskEvents_ExitEventHandler Exit;
     }
 
     /// <summary>

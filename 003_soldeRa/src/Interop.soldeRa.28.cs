@@ -255,6 +255,31 @@ namespace soldeRa
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ArvTemplates GetArvTemplates();
+        public virtual extern event DZenWorkspaceEvents_OnWorkspaceStartupEventHandler OnWorkspaceStartup;
+        public virtual extern event DZenWorkspaceEvents_OnWorkspaceExitEventHandler OnWorkspaceExit;
+        public virtual extern event DZenWorkspaceEvents_OnElementCreatedEventHandler OnElementCreated;
+        public virtual extern event DZenWorkspaceEvents_OnElementDeletedEventHandler OnElementDeleted;
+        public virtual extern event DZenWorkspaceEvents_OnElementDoubleClickedEventHandler OnElementDoubleClicked;
+        public virtual extern event DZenWorkspaceEvents_OnPreBuildEventHandler OnPreBuild;
+        public virtual extern event DZenWorkspaceEvents_OnPostBuildEventHandler OnPostBuild;
+        public virtual extern event DZenWorkspaceEvents_OnPreTransportEventHandler OnPreTransport;
+        public virtual extern event DZenWorkspaceEvents_OnPostTransportEventHandler OnPostTransport;
+        public virtual extern event DZenWorkspaceEvents_OnProjectLoadedEventHandler OnProjectLoaded;
+        public virtual extern event DZenWorkspaceEvents_OnPreProjectUnloadEventHandler OnPreProjectUnload;
+        public virtual extern event DZenWorkspaceEvents_OnObjectCreatedEventHandler OnObjectCreated;
+        public virtual extern event DZenWorkspaceEvents_OnRTConnectEventHandler OnRTConnect;
+        public virtual extern event DZenWorkspaceEvents_OnRTConnectionFailedEventHandler OnRTConnectionFailed;
+        public virtual extern event DZenWorkspaceEvents_OnRTConnectionTerminatedEventHandler OnRTConnectionTerminated;
+        public virtual extern event DZenWorkspaceEvents_OnPreRestoreProjectEventHandler OnPreRestoreProject;
+        public virtual extern event DZenWorkspaceEvents_OnPostRestoreProjectEventHandler OnPostRestoreProject;
+        public virtual extern event DZenWorkspaceEvents_OnPreBackupProjectEventHandler OnPreBackupProject;
+        public virtual extern event DZenWorkspaceEvents_OnPostBackupProjectEventHandler OnPostBackupProject;
+        public virtual extern event DZenWorkspaceEvents_OnPreVSTADebugStartEventHandler OnPreVSTADebugStart;
+        public virtual extern event DZenWorkspaceEvents_OnVSTADebugStartEventHandler OnVSTADebugStart;
+        public virtual extern event DZenWorkspaceEvents_OnPreVSTADebugStopEventHandler OnPreVSTADebugStop;
+        public virtual extern event DZenWorkspaceEvents_OnVSTADebugStoppedEventHandler OnVSTADebugStopped;
+        public virtual extern event DZenWorkspaceEvents_OnPreVSTAUpdateEventHandler OnPreVSTAUpdate;
+        public virtual extern event DZenWorkspaceEvents_OnPostVSTAUpdateEventHandler OnPostVSTAUpdate;
     }
 
     public enum eLoginError
@@ -789,6 +814,7 @@ namespace soldeRa
         tpPathSystem,
         tpPathVideos,
         tpPathDrivers,
+        tpModulePathRuntimeDataDisk,
         tpPathAdditional = 0x11,
         tpPathRDLC
     }

@@ -65,7 +65,7 @@ namespace soldeRa {
         /// so adding the same handler twice gives two sinks: the handler then runs twice per event
         /// and needs two removes.
         /// </summary>
-        public void add_Active(DProjectEvents_ActiveEventHandler value) {
+        public event DProjectEvents_ActiveEventHandler Active { add {
             lock (this) {
                 // True on first use and after the last handler of any event was removed, since
                 // remove nulls this field in that case.
@@ -94,7 +94,7 @@ namespace soldeRa {
         /// value. A handler that was never added, or a provider with no sinks (list null), leaves
         /// everything unchanged.
         /// </summary>
-        public void remove_Active(DProjectEvents_ActiveEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     // cnt is taken before RemoveAt, so it counts the sink being removed. With
@@ -131,13 +131,13 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Same pattern as add_Active, storing the handler in the sink's Inactive field; an
         /// Inactive sink counts toward the shared list just like sinks of any other event.
         /// </summary>
-        public void add_Inactive(DProjectEvents_InactiveEventHandler value) {
+        public event DProjectEvents_InactiveEventHandler Inactive { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -156,7 +156,7 @@ namespace soldeRa {
         /// other subscription. The connection point is released only when this sink was the last of
         /// all events.
         /// </summary>
-        public void remove_Inactive(DProjectEvents_InactiveEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -180,13 +180,13 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// One sink per call, holding the handler in its ServerToSb field; the Init check makes the
         /// first subscriber of any event open the connection point.
         /// </summary>
-        public void add_ServerToSb(DProjectEvents_ServerToSbEventHandler value) {
+        public event DProjectEvents_ServerToSbEventHandler ServerToSb { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -204,7 +204,7 @@ namespace soldeRa {
         /// A list of 3 sinks (say Active, Inactive, ServerToSb) gives cnt 3 here; removing
         /// ServerToSb drops the count to 2 and leaves the connection point open for the other two.
         /// </summary>
-        public void remove_ServerToSb(DProjectEvents_ServerToSbEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -226,13 +226,13 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Registers a new sink for SbToServer under the lock, so concurrent adds cannot both run
         /// Init or add to the list at the same time.
         /// </summary>
-        public void add_SbToServer(DProjectEvents_SbToServerEventHandler value) {
+        public event DProjectEvents_SbToServerEventHandler SbToServer { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -250,7 +250,7 @@ namespace soldeRa {
         /// Removing a SbToServer handler added twice takes two calls, each unadvising one sink by
         /// its own cookie.
         /// </summary>
-        public void remove_SbToServer(DProjectEvents_SbToServerEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -274,13 +274,13 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Same lazy-init and one-sink-per-handler scheme, keeping the handler in the FirePreReload
         /// field.
         /// </summary>
-        public void add_FirePreReload(DProjectEvents_FirePreReloadEventHandler value) {
+        public event DProjectEvents_FirePreReloadEventHandler FirePreReload { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -298,7 +298,7 @@ namespace soldeRa {
         /// Finds the first sink whose FirePreReload delegate equals value; sinks for FirePostReload
         /// are separate objects and are not touched.
         /// </summary>
-        public void remove_FirePreReload(DProjectEvents_FirePreReloadEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -320,12 +320,12 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds a FirePostReload sink; each registration gets its own cookie from Advise.
         /// </summary>
-        public void add_FirePostReload(DProjectEvents_FirePostReloadEventHandler value) {
+        public event DProjectEvents_FirePostReloadEventHandler FirePostReload { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -343,7 +343,7 @@ namespace soldeRa {
         /// If no sink matches, the loop ends after cnt steps and neither the list nor the
         /// connection point changes.
         /// </summary>
-        public void remove_FirePostReload(DProjectEvents_FirePostReloadEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -365,13 +365,13 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Registers one sink per OnNetReceive handler; the handler is stored only after Advise
         /// succeeds.
         /// </summary>
-        public void add_OnNetReceive(DProjectEvents_OnNetReceiveEventHandler value) {
+        public event DProjectEvents_OnNetReceiveEventHandler OnNetReceive { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -388,7 +388,7 @@ namespace soldeRa {
         /// <summary>
         /// Removes the first OnNetReceive sink equal to value and unadvises it by its cookie.
         /// </summary>
-        public void remove_OnNetReceive(DProjectEvents_OnNetReceiveEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -412,12 +412,12 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds an OnPreVSTADebugStart sink in the same way; the first add of any event runs Init.
         /// </summary>
-        public void add_OnPreVSTADebugStart(DProjectEvents_OnPreVSTADebugStartEventHandler value) {
+        public event DProjectEvents_OnPreVSTADebugStartEventHandler OnPreVSTADebugStart { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -435,7 +435,7 @@ namespace soldeRa {
         /// Matching uses the OnPreVSTADebugStart field alone; with cnt above 1 the loop ends right
         /// after unadvising, keeping the connection point.
         /// </summary>
-        public void remove_OnPreVSTADebugStart(DProjectEvents_OnPreVSTADebugStartEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -457,13 +457,13 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Creates and advises a sink for OnVSTADebugStart, recording its cookie before storing the
         /// handler.
         /// </summary>
-        public void add_OnVSTADebugStart(DProjectEvents_OnVSTADebugStartEventHandler value) {
+        public event DProjectEvents_OnVSTADebugStartEventHandler OnVSTADebugStart { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -481,7 +481,7 @@ namespace soldeRa {
         /// Removal of an OnVSTADebugStart handler; the last sink of any event releases the
         /// connection point.
         /// </summary>
-        public void remove_OnVSTADebugStart(DProjectEvents_OnVSTADebugStartEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -503,12 +503,12 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Same add scheme, storing the handler in the OnPreVSTADebugStop field.
         /// </summary>
-        public void add_OnPreVSTADebugStop(DProjectEvents_OnPreVSTADebugStopEventHandler value) {
+        public event DProjectEvents_OnPreVSTADebugStopEventHandler OnPreVSTADebugStop { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -526,7 +526,7 @@ namespace soldeRa {
         /// One call removes one OnPreVSTADebugStop registration; duplicates stay until removed one
         /// by one.
         /// </summary>
-        public void remove_OnPreVSTADebugStop(DProjectEvents_OnPreVSTADebugStopEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -548,12 +548,12 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Advises a new sink for OnVSTADebugStopped under the provider lock.
         /// </summary>
-        public void add_OnVSTADebugStopped(DProjectEvents_OnVSTADebugStoppedEventHandler value) {
+        public event DProjectEvents_OnVSTADebugStoppedEventHandler OnVSTADebugStopped { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -571,7 +571,7 @@ namespace soldeRa {
         /// Removing a handler that is not subscribed to OnVSTADebugStopped leaves every sink in
         /// place, even when the same delegate is subscribed to another event.
         /// </summary>
-        public void remove_OnVSTADebugStopped(DProjectEvents_OnVSTADebugStoppedEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -593,13 +593,13 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds a sink for OnPreVSTAUpdate; the list grows by exactly one entry per successful
         /// call.
         /// </summary>
-        public void add_OnPreVSTAUpdate(DProjectEvents_OnPreVSTAUpdateEventHandler value) {
+        public event DProjectEvents_OnPreVSTAUpdateEventHandler OnPreVSTAUpdate { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -617,7 +617,7 @@ namespace soldeRa {
         /// Finds and unadvises the first OnPreVSTAUpdate sink equal to value; the release path runs
         /// only for the final sink.
         /// </summary>
-        public void remove_OnPreVSTAUpdate(DProjectEvents_OnPreVSTAUpdateEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -639,12 +639,12 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Advises a new sink for OnPostVSTAUpdate and keeps it in the shared list.
         /// </summary>
-        public void add_OnPostVSTAUpdate(DProjectEvents_OnPostVSTAUpdateEventHandler value) {
+        public event DProjectEvents_OnPostVSTAUpdateEventHandler OnPostVSTAUpdate { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -662,7 +662,7 @@ namespace soldeRa {
         /// Removes one OnPostVSTAUpdate registration; cnt read before RemoveAt decides whether the
         /// connection point stays open.
         /// </summary>
-        public void remove_OnPostVSTAUpdate(DProjectEvents_OnPostVSTAUpdateEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -684,13 +684,13 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds a sink for OnMessageSetDestination, going through Init first when no connection
         /// point is held.
         /// </summary>
-        public void add_OnMessageSetDestination(DProjectEvents_OnMessageSetDestinationEventHandler value) {
+        public event DProjectEvents_OnMessageSetDestinationEventHandler OnMessageSetDestination { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -709,7 +709,7 @@ namespace soldeRa {
         /// last one, it releases the connection point and nulls the list, after which every remove
         /// method does nothing until the next add.
         /// </summary>
-        public void remove_OnMessageSetDestination(DProjectEvents_OnMessageSetDestinationEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -731,7 +731,7 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Only casts the container; no connection point is looked up until the first add. A
@@ -750,6 +750,9 @@ namespace soldeRa {
             this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DProjectEvents_SinkHelper)s).m_dwCookie); }
+        ~DProjectEvents_EventProvider() { Cleanup(); }
     }
     
     
@@ -849,7 +852,7 @@ namespace soldeRa {
         /// Each call creates one DApplicationEvents_SinkHelper, advises it, then stores the cookie
         /// and the handler on it before adding it to the list.
         /// </summary>
-        public void add_OnClose(DApplicationEvents_OnCloseEventHandler value) {
+        public event DApplicationEvents_OnCloseEventHandler OnClose { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -870,7 +873,7 @@ namespace soldeRa {
         /// handlers, removing one sees cnt 2 and keeps the connection point, and removing the other
         /// sees cnt 1 and releases it.
         /// </summary>
-        public void remove_OnClose(DApplicationEvents_OnCloseEventHandler value) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int cnt = this.m_aEventSinkHelpers.Count;
@@ -896,7 +899,7 @@ namespace soldeRa {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Casts the container and defers the connection point lookup to the first add_OnClose.
@@ -912,6 +915,9 @@ namespace soldeRa {
             this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DApplicationEvents_SinkHelper)s).m_dwCookie); }
+        ~DApplicationEvents_EventProvider() { Cleanup(); }
     }
     
     

@@ -73,13 +73,16 @@ namespace soldeRa {
         }
         
         /// <summary>
-        /// Calls this type's Finalize directly, then tells the runtime not to invoke the finalizer
-        /// again when the object is collected.
+        /// Calls Cleanup, which the finalizer also runs, then tells the runtime not to invoke the
+        /// finalizer when the object is collected.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DRemaEvents_SinkHelper)s).m_dwCookie); }
+        ~DRemaEvents_EventProvider() { Cleanup(); }
     }
     
     internal sealed partial class DDriverEvents_EventProvider : DDriverEvents_Event, System.IDisposable {
@@ -127,9 +130,12 @@ namespace soldeRa {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DDriverEvents_SinkHelper)s).m_dwCookie); }
+        ~DDriverEvents_EventProvider() { Cleanup(); }
     }
     
     /// <summary>

@@ -111,7 +111,7 @@ namespace soldeRa
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_Open(soldeRa.DDynPictureEvents_OpenEventHandler handler)
+        public event soldeRa.DDynPictureEvents_OpenEventHandler Open { add
         {
             // Locks on the provider itself so concurrent add and remove calls cannot interleave
             // list changes with Advise and Unadvise.
@@ -133,7 +133,7 @@ namespace soldeRa
                 // throws, nothing is added to the list.
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OpenDelegate = handler;
+                helper.m_OpenDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -147,7 +147,7 @@ namespace soldeRa
         /// the handler (same method and same target). With no match, or no connection yet, nothing
         /// changes.
         /// </summary>
-        public void remove_Open(soldeRa.DDynPictureEvents_OpenEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -167,7 +167,7 @@ namespace soldeRa
                             // skipped.
                             if ((helper.m_OpenDelegate != null))
                             {
-                                if ((helper.m_OpenDelegate.Equals(handler) == true))
+                                if ((helper.m_OpenDelegate.Equals(value) == true))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     // Uses the cookie stored at add time so the runtime stops
@@ -207,13 +207,13 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_Open, but it fills only the Close delegate; all three events share one
         /// connection point and one helper list.
         /// </summary>
-        public void add_Close(soldeRa.DDynPictureEvents_CloseEventHandler handler)
+        public event soldeRa.DDynPictureEvents_CloseEventHandler Close { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -227,7 +227,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_CloseDelegate = handler;
+                helper.m_CloseDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -240,7 +240,7 @@ namespace soldeRa
         /// Same scan as remove_Open, matching on the Close delegate. Removing the last helper of
         /// any event type releases the shared connection point.
         /// </summary>
-        public void remove_Close(soldeRa.DDynPictureEvents_CloseEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -256,7 +256,7 @@ namespace soldeRa
                             soldeRa.DDynPictureEvents_SinkHelper helper = ((soldeRa.DDynPictureEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if ((helper.m_CloseDelegate != null))
                             {
-                                if ((helper.m_CloseDelegate.Equals(handler) == true))
+                                if ((helper.m_CloseDelegate.Equals(value) == true))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -284,12 +284,12 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_Open, filling only the Timer delegate of a new helper.
         /// </summary>
-        public void add_Timer(soldeRa.DDynPictureEvents_TimerEventHandler handler)
+        public event soldeRa.DDynPictureEvents_TimerEventHandler Timer { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -303,7 +303,7 @@ namespace soldeRa
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_TimerDelegate = handler;
+                helper.m_TimerDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -316,7 +316,7 @@ namespace soldeRa
         /// Same scan as remove_Open, matching on the Timer delegate; an unmatched handler leaves
         /// the list and connection untouched.
         /// </summary>
-        public void remove_Timer(soldeRa.DDynPictureEvents_TimerEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -332,7 +332,7 @@ namespace soldeRa
                             soldeRa.DDynPictureEvents_SinkHelper helper = ((soldeRa.DDynPictureEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if ((helper.m_TimerDelegate != null))
                             {
-                                if ((helper.m_TimerDelegate.Equals(handler) == true))
+                                if ((helper.m_TimerDelegate.Equals(value) == true))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -360,7 +360,7 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Only stores the container. No connection point is looked up until the first add, so
@@ -372,14 +372,17 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Calls Finalize and then SuppressFinalize, so the garbage collector does not run the
-        /// finalizer again for this object.
+        /// Calls Cleanup and then SuppressFinalize, so the garbage collector does not run the
+        /// finalizer's same cleanup again for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DDynPictureEvents_SinkHelper)s).m_dwCookie); }
+        ~DDynPictureEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>
@@ -437,13 +440,16 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Runs Finalize, then tells the garbage collector to skip finalization for this object.
+        /// Runs Cleanup, then tells the garbage collector to skip finalization for this object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DSystemModelEvents_SinkHelper)s).m_dwCookie); }
+        ~DSystemModelEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>
@@ -508,7 +514,7 @@ namespace soldeRa
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_PreFunctionExecute(soldeRa.DRtFunctionsEvents_PreFunctionExecuteEventHandler handler)
+        public event soldeRa.DRtFunctionsEvents_PreFunctionExecuteEventHandler PreFunctionExecute { add
         {
             // Locks on the provider so list changes and Advise or Unadvise calls on this provider
             // happen one at a time.
@@ -526,7 +532,7 @@ namespace soldeRa
                 // delegate and is skipped. The cookie is stored for the later Unadvise.
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_PreFunctionExecuteDelegate = handler;
+                helper.m_PreFunctionExecuteDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -539,7 +545,7 @@ namespace soldeRa
         /// Unadvises the first helper whose delegate equals the handler. Each added handler has its
         /// own helper, so one remove undoes exactly one add.
         /// </summary>
-        public void remove_PreFunctionExecute(soldeRa.DRtFunctionsEvents_PreFunctionExecuteEventHandler handler)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -555,7 +561,7 @@ namespace soldeRa
                             soldeRa.DRtFunctionsEvents_SinkHelper helper = ((soldeRa.DRtFunctionsEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if ((helper.m_PreFunctionExecuteDelegate != null))
                             {
-                                if ((helper.m_PreFunctionExecuteDelegate.Equals(handler) == true))
+                                if ((helper.m_PreFunctionExecuteDelegate.Equals(value) == true))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -589,7 +595,7 @@ namespace soldeRa
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Keeps the container for the lazy Init; no COM call is made here beyond the cast.
@@ -600,13 +606,16 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Calls Finalize and then SuppressFinalize so finalization does not run a second time.
+        /// Calls Cleanup and then SuppressFinalize so the finalizer does not run it a second time.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DRtFunctionsEvents_SinkHelper)s).m_dwCookie); }
+        ~DRtFunctionsEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>

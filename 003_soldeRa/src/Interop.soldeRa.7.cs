@@ -101,9 +101,12 @@ namespace soldeRa
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DStateEvents_SinkHelper)s).m_dwCookie); }
+        ~DStateEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>
@@ -180,6 +183,7 @@ namespace soldeRa
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern void AckShortFault([MarshalAs(UnmanagedType.Interface)] Variable pVariable);
+        public virtual extern event DALCEngineEvents_CheckInterlockingEventHandler CheckInterlocking;
     }
 
     /// <summary>
@@ -267,6 +271,12 @@ namespace soldeRa
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AlarmItems AlarmItems([MarshalAs(UnmanagedType.BStr)] string strFilter);
+        public virtual extern event DAlarmEvents_AlarmComesEventHandler AlarmComes;
+        public virtual extern event DAlarmEvents_AlarmGoesEventHandler AlarmGoes;
+        public virtual extern event DAlarmEvents_AlarmAcknowledgedEventHandler AlarmAcknowledged;
+        public virtual extern event DAlarmEvents_AlarmListSelectionChangedEventHandler AlarmListSelectionChanged;
+        public virtual extern event DAlarmEvents_AlarmUsertextChangedEventHandler AlarmUsertextChanged;
+        public virtual extern event DAlarmEvents_SelectionChangedExEventHandler SelectionChangedEx;
     }
 
     /// <summary>
@@ -369,6 +379,12 @@ namespace soldeRa
         [DispId(254)]
         public virtual extern void set_DynProperties([MarshalAs(UnmanagedType.BStr)] string bsPath, [MarshalAs(UnmanagedType.Struct)] object p1);
 
+        [DispId(8)]
+        public virtual extern int VersionNumber { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+
+        [DispId(18)]
+        public virtual extern ZenWorkspace MyWorkspace { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
         /// <summary>
         /// Returns the projects collection as a separate wrapped COM object.
         /// </summary>
@@ -425,6 +441,7 @@ namespace soldeRa
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(17)]
         public virtual extern void DebugPrint([MarshalAs(UnmanagedType.BStr)] string bsText, tpDebugPrintStyle tpStyle);
+        public virtual extern event DApplicationEvents_OnCloseEventHandler OnClose;
     }
 
     /// <summary>
@@ -457,6 +474,12 @@ namespace soldeRa
         [SpecialName]
         [DispId(254)]
         public virtual extern void set_DynProperties([MarshalAs(UnmanagedType.BStr)] string bsPath, [MarshalAs(UnmanagedType.Struct)] object p1);
+
+        [DispId(8)]
+        public virtual extern int VersionNumber { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+
+        [DispId(18)]
+        public virtual extern ZenWorkspace MyWorkspace { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(5)]
@@ -495,6 +518,7 @@ namespace soldeRa
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(17)]
         public virtual extern void DebugPrint([MarshalAs(UnmanagedType.BStr)] string bsText, tpDebugPrintStyle tpStyle);
+        public virtual extern event DApplicationEvents_OnCloseEventHandler OnClose;
     }
 
     /// <summary>

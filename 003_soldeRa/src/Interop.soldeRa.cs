@@ -70,7 +70,7 @@ namespace soldeRa
 		/// Implements DMessageControlEvents's MessageCreatedEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_MessageCreated(DMessageControlEvents_MessageCreatedEventHandler h)
+		public event DMessageControlEvents_MessageCreatedEventHandler MessageCreated { add
 		{
 			// Locking on the provider instance makes every add_ and remove_ of this provider run
 			// one at a time, so the list and the connection point never change under a concurrent
@@ -105,7 +105,7 @@ namespace soldeRa
 			
 				// Only this one delegate field is set on the new sink. Its other delegate fields
 				// keep whatever the sink's constructor gave them.
-				tmp.m_MessageCreatedDelegate = h;
+				tmp.m_MessageCreatedDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -118,7 +118,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's MessageCreatedEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_MessageCreated(DMessageControlEvents_MessageCreatedEventHandler h)
+		remove
 		{
 			// This is the same lock the add_ methods take, so a removal cannot interleave with a
 			// subscription that is changing the list or the connection point.
@@ -144,7 +144,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_MessageCreatedDelegate != null && tmp.m_MessageCreatedDelegate.Equals(h))
+					if( tmp.m_MessageCreatedDelegate != null && tmp.m_MessageCreatedDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -179,12 +179,12 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DMessageControlEvents's MessageSentEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_MessageSent(DMessageControlEvents_MessageSentEventHandler h)
+		public event DMessageControlEvents_MessageSentEventHandler MessageSent { add
 		{
 			// This call is serialized with every other subscribe and unsubscribe call on this
 			// provider instance.
@@ -211,7 +211,7 @@ namespace soldeRa
 			
 				// This sink holds only the MessageSent delegate. The same handler subscribed to
 				// another event gets its own sink and cookie.
-				tmp.m_MessageSentDelegate = h;
+				tmp.m_MessageSentDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -224,7 +224,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's MessageSentEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_MessageSent(DMessageControlEvents_MessageSentEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -245,7 +245,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_MessageSentDelegate != null && tmp.m_MessageSentDelegate.Equals(h))
+					if( tmp.m_MessageSentDelegate != null && tmp.m_MessageSentDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -271,12 +271,12 @@ namespace soldeRa
 				// The lock is released on every path, including an exception thrown by Unadvise.
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DMessageControlEvents's MessageSendErrorEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_MessageSendError(DMessageControlEvents_MessageSendErrorEventHandler h)
+		public event DMessageControlEvents_MessageSendErrorEventHandler MessageSendError { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -299,7 +299,7 @@ namespace soldeRa
 				tmp.m_dwCookie = cookie_tmp; 
 			
 				// Only the send-error delegate is set on this sink.
-				tmp.m_MessageSendErrorDelegate = h;
+				tmp.m_MessageSendErrorDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -312,7 +312,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's MessageSendErrorEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_MessageSendError(DMessageControlEvents_MessageSendErrorEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -331,7 +331,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_MessageSendErrorDelegate != null && tmp.m_MessageSendErrorDelegate.Equals(h))
+					if( tmp.m_MessageSendErrorDelegate != null && tmp.m_MessageSendErrorDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -356,12 +356,12 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DMessageControlEvents's MessageAcknowledgedEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_MessageAcknowledged(DMessageControlEvents_MessageAcknowledgedEventHandler h)
+		public event DMessageControlEvents_MessageAcknowledgedEventHandler MessageAcknowledged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -385,7 +385,7 @@ namespace soldeRa
 				tmp.m_dwCookie = cookie_tmp; 
 			
 				// Only the acknowledged delegate is set on this sink.
-				tmp.m_MessageAcknowledgedDelegate = h;
+				tmp.m_MessageAcknowledgedDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -398,7 +398,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's MessageAcknowledgedEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_MessageAcknowledged(DMessageControlEvents_MessageAcknowledgedEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -418,7 +418,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_MessageAcknowledgedDelegate != null && tmp.m_MessageAcknowledgedDelegate.Equals(h))
+					if( tmp.m_MessageAcknowledgedDelegate != null && tmp.m_MessageAcknowledgedDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -443,12 +443,12 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DMessageControlEvents's MessageNegAcknowledgedEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_MessageNegAcknowledged(DMessageControlEvents_MessageNegAcknowledgedEventHandler h)
+		public event DMessageControlEvents_MessageNegAcknowledgedEventHandler MessageNegAcknowledged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -471,7 +471,7 @@ namespace soldeRa
 				tmp.m_dwCookie = cookie_tmp; 
 			
 				// Only the negative-acknowledgement delegate is set on this sink.
-				tmp.m_MessageNegAcknowledgedDelegate = h;
+				tmp.m_MessageNegAcknowledgedDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -484,7 +484,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's MessageNegAcknowledgedEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_MessageNegAcknowledged(DMessageControlEvents_MessageNegAcknowledgedEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -503,7 +503,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_MessageNegAcknowledgedDelegate != null && tmp.m_MessageNegAcknowledgedDelegate.Equals(h))
+					if( tmp.m_MessageNegAcknowledgedDelegate != null && tmp.m_MessageNegAcknowledgedDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -528,12 +528,12 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DMessageControlEvents's MessageAcknowledgeTimeOutEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_MessageAcknowledgeTimeOut(DMessageControlEvents_MessageAcknowledgeTimeOutEventHandler h)
+		public event DMessageControlEvents_MessageAcknowledgeTimeOutEventHandler MessageAcknowledgeTimeOut { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -556,7 +556,7 @@ namespace soldeRa
 				tmp.m_dwCookie = cookie_tmp; 
 			
 				// Only the timeout delegate is set on this sink.
-				tmp.m_MessageAcknowledgeTimeOutDelegate = h;
+				tmp.m_MessageAcknowledgeTimeOutDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -569,7 +569,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's MessageAcknowledgeTimeOutEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_MessageAcknowledgeTimeOut(DMessageControlEvents_MessageAcknowledgeTimeOutEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -588,7 +588,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_MessageAcknowledgeTimeOutDelegate != null && tmp.m_MessageAcknowledgeTimeOutDelegate.Equals(h))
+					if( tmp.m_MessageAcknowledgeTimeOutDelegate != null && tmp.m_MessageAcknowledgeTimeOutDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -613,12 +613,12 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DMessageControlEvents's MessageDeletedEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_MessageDeleted(DMessageControlEvents_MessageDeletedEventHandler h)
+		public event DMessageControlEvents_MessageDeletedEventHandler MessageDeleted { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -640,7 +640,7 @@ namespace soldeRa
 				tmp.m_dwCookie = cookie_tmp; 
 			
 				// Only the deleted delegate is set on this sink.
-				tmp.m_MessageDeletedDelegate = h;
+				tmp.m_MessageDeletedDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -653,7 +653,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's MessageDeletedEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_MessageDeleted(DMessageControlEvents_MessageDeletedEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -671,7 +671,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_MessageDeletedDelegate != null && tmp.m_MessageDeletedDelegate.Equals(h))
+					if( tmp.m_MessageDeletedDelegate != null && tmp.m_MessageDeletedDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -696,12 +696,12 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DMessageControlEvents's MessageInEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_MessageIn(DMessageControlEvents_MessageInEventHandler h)
+		public event DMessageControlEvents_MessageInEventHandler MessageIn { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -723,7 +723,7 @@ namespace soldeRa
 				tmp.m_dwCookie = cookie_tmp; 
 			
 				// Only the MessageIn delegate is set on this sink.
-				tmp.m_MessageInDelegate = h;
+				tmp.m_MessageInDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -736,7 +736,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's MessageInEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_MessageIn(DMessageControlEvents_MessageInEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -755,7 +755,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_MessageInDelegate != null && tmp.m_MessageInDelegate.Equals(h))
+					if( tmp.m_MessageInDelegate != null && tmp.m_MessageInDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -780,12 +780,12 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DMessageControlEvents's SelectionChangedEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_SelectionChanged(DMessageControlEvents_SelectionChangedEventHandler h)
+		public event DMessageControlEvents_SelectionChangedEventHandler SelectionChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -806,7 +806,7 @@ namespace soldeRa
 				tmp.m_dwCookie = cookie_tmp; 
 			
 				// Only the selection delegate is set on this sink.
-				tmp.m_SelectionChangedDelegate = h;
+				tmp.m_SelectionChangedDelegate = value;
 				//Add the DMessageControlEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -819,7 +819,7 @@ namespace soldeRa
 		/// Unsubscribing from DMessageControlEvents's SelectionChangedEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_SelectionChanged(DMessageControlEvents_SelectionChangedEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -837,7 +837,7 @@ namespace soldeRa
 					DMessageControlEvents_SinkHelper tmp = (DMessageControlEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DMessageControlEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_SelectionChangedDelegate != null && tmp.m_SelectionChangedDelegate.Equals(h))
+					if( tmp.m_SelectionChangedDelegate != null && tmp.m_SelectionChangedDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -864,20 +864,23 @@ namespace soldeRa
 				// ReleaseComObject throws.
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 		///<summary>
 		/// Release the ConnectionPoint when we are done with it.
 		///</summary>
 		public void Dispose()
 		{
-			// Reflection finds the non-public instance Finalize that the runtime type resolves to
-			// and calls it now, on the calling thread. Dispose takes no lock.
-			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-			// This stops the garbage collector from calling the finalizer again later, after
-			// Dispose has already called it.
+			// Runs the finalizer's cleanup now, on the calling thread; Cleanup takes the provider's
+			// lock.
+			Cleanup();
+			// This stops the garbage collector from calling the finalizer later, after Dispose has
+			// already done its cleanup.
 			System.GC.SuppressFinalize(this);
 		}
+		// Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+		private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DMessageControlEvents_SinkHelper)s).m_dwCookie); }
+		~DMessageControlEvents_EventProvider() { Cleanup(); }
 	}
 	#endregion
 	
@@ -992,7 +995,7 @@ namespace soldeRa
 		/// Implements DOnlineVariableEvents's VariableChangeEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_VariableChange(DOnlineVariableEvents_VariableChangeEventHandler h)
+		public event DOnlineVariableEvents_VariableChangeEventHandler VariableChange { add
 		{
 			// Both variable events share this one lock, this list and this connection point.
 			System.Threading.Monitor.Enter(this);
@@ -1020,7 +1023,7 @@ namespace soldeRa
 			
 				// Only VariableChange is set on this sink, so VariableBulkChange calls arriving at
 				// it do nothing.
-				tmp.m_VariableChangeDelegate = h;
+				tmp.m_VariableChangeDelegate = value;
 				//Add the DOnlineVariableEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -1033,7 +1036,7 @@ namespace soldeRa
 		/// Unsubscribing from DOnlineVariableEvents's VariableChangeEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_VariableChange(DOnlineVariableEvents_VariableChangeEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1054,7 +1057,7 @@ namespace soldeRa
 					DOnlineVariableEvents_SinkHelper tmp = (DOnlineVariableEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DOnlineVariableEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_VariableChangeDelegate != null && tmp.m_VariableChangeDelegate.Equals(h))
+					if( tmp.m_VariableChangeDelegate != null && tmp.m_VariableChangeDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1081,12 +1084,12 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary> 
 		/// Implements DOnlineVariableEvents's VariableBulkChangeEventHandler 
 		/// Adapts/exposes .NET multicast Delegates to Unmanaged style Advise/Unadvise calling convention
 		/// </summary>
-		public void add_VariableBulkChange(DOnlineVariableEvents_VariableBulkChangeEventHandler h)
+		public event DOnlineVariableEvents_VariableBulkChangeEventHandler VariableBulkChange { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1110,7 +1113,7 @@ namespace soldeRa
 			
 				// Only the bulk delegate is set on this sink, so its VariableChange method ignores
 				// calls.
-				tmp.m_VariableBulkChangeDelegate = h;
+				tmp.m_VariableBulkChangeDelegate = value;
 				//Add the DOnlineVariableEvents_SinkHelper to our collection
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -1123,7 +1126,7 @@ namespace soldeRa
 		/// Unsubscribing from DOnlineVariableEvents's VariableBulkChangeEventHandler is achieved
 		/// by calling Unadvise on the connection point.  
 		/// </summary>
-		public void remove_VariableBulkChange(DOnlineVariableEvents_VariableBulkChangeEventHandler h)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1141,7 +1144,7 @@ namespace soldeRa
 					DOnlineVariableEvents_SinkHelper tmp = (DOnlineVariableEvents_SinkHelper) m_aEventSinkHelpers[i];
 					//Find the DOnlineVariableEvents_SinkHelper whose multicast delegate 
 					//has the same target and method as the unsubscribing client
-					if( tmp.m_VariableBulkChangeDelegate != null && tmp.m_VariableBulkChangeDelegate.Equals(h))
+					if( tmp.m_VariableBulkChangeDelegate != null && tmp.m_VariableBulkChangeDelegate.Equals(value))
 					{
 						//Unadvise will be called on the ConnectionPoint
 						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1166,18 +1169,21 @@ namespace soldeRa
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 		///<summary>
 		/// Release the ConnectionPoint when we are done with it.
 		///</summary>
 		public void Dispose()
 		{
-			// This calls the finalizer found through reflection directly; the call below then
-			// keeps the garbage collector from running it a second time.
-			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			// This runs the finalizer's cleanup directly; the call below then keeps the garbage
+			// collector from running it a second time.
+			Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
+		// Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+		private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DOnlineVariableEvents_SinkHelper)s).m_dwCookie); }
+		~DOnlineVariableEvents_EventProvider() { Cleanup(); }
 	}
 	#endregion
 	
@@ -1261,11 +1267,14 @@ namespace soldeRa
 		///</summary>
 		public void Dispose()
 		{
-			// Dispose calls the finalizer found through reflection, then suppresses the garbage
-			// collector's own call to it.
-			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			// Dispose runs the finalizer's cleanup, then suppresses the garbage collector's own
+			// call to the finalizer.
+			Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
+		// Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+		private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DSystemModelGroupEvents_SinkHelper)s).m_dwCookie); }
+		~DSystemModelGroupEvents_EventProvider() { Cleanup(); }
 	}
 	#endregion
 	

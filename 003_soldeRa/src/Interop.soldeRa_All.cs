@@ -94,6 +94,21 @@ namespace soldeRa
         public virtual extern bool Export([MarshalAs(UnmanagedType.BStr)] string bsFileName);
         [DispId(0x100), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool Import([MarshalAs(UnmanagedType.BStr)] string bsFileName);
+        public virtual extern event DRGMRecipeGroupsEvents_StatusChangeEventHandler StatusChange;
+        public virtual extern event DRGMRecipeGroupsEvents_RecipeCreateEventHandler RecipeCreate;
+        public virtual extern event DRGMRecipeGroupsEvents_VersionCreateEventHandler VersionCreate;
+        public virtual extern event DRGMRecipeGroupsEvents_RecipeDuplicateEventHandler RecipeDuplicate;
+        public virtual extern event DRGMRecipeGroupsEvents_VersionDuplicateEventHandler VersionDuplicate;
+        public virtual extern event DRGMRecipeGroupsEvents_VersionDuplicateReadEventHandler VersionDuplicateRead;
+        public virtual extern event DRGMRecipeGroupsEvents_RecipeCreatedEventHandler RecipeCreated;
+        public virtual extern event DRGMRecipeGroupsEvents_VersionCreatedEventHandler VersionCreated;
+        public virtual extern event DRGMRecipeGroupsEvents_RecipeDuplicatedEventHandler RecipeDuplicated;
+        public virtual extern event DRGMRecipeGroupsEvents_VersionDuplicatedEventHandler VersionDuplicated;
+        public virtual extern event DRGMRecipeGroupsEvents_VersionDuplicatedReadEventHandler VersionDuplicatedRead;
+        public virtual extern event DRGMRecipeGroupsEvents_RecipeRenameEventHandler RecipeRename;
+        public virtual extern event DRGMRecipeGroupsEvents_RecipeDeleteEventHandler RecipeDelete;
+        public virtual extern event DRGMRecipeGroupsEvents_VersionDeleteEventHandler VersionDelete;
+        public virtual extern event DRGMRecipeGroupsEvents_RecipeXMLImportEventHandler RecipeXMLImport;
     }
 
     [ClassInterface((short) 0), Guid("41207F48-E041-411B-93A8-C0A2CE66134E"), ComImport]

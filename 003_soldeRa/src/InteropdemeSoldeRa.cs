@@ -97,7 +97,7 @@ namespace soldeRa {
         /// COM connection, so adding the same handler twice gives two sinks and two callbacks per
         /// event. Locking on this provider keeps Init and the list changes from racing with remove.
         /// </summary>
-        public void add_ModelGroupSelected(DSysModelEvents_ModelGroupSelectedEventHandler value)
+        public event DSysModelEvents_ModelGroupSelectedEventHandler ModelGroupSelected { add
         {
             System.Threading.Monitor.Enter(this);
 try {
@@ -128,7 +128,7 @@ try {
         /// method and target. It does nothing if the list is null, is empty or has no match, and it
         /// removes only one sink even when the handler was added several times.
         /// </summary>
-        public void remove_ModelGroupSelected(DSysModelEvents_ModelGroupSelectedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
 try {
@@ -178,7 +178,7 @@ try {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Stores the event source. The cast throws InvalidCastException if container does not
@@ -190,13 +190,16 @@ try {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         /// <summary>
-        /// Calls Finalize directly and then tells the GC not to call it a second time.
+        /// Calls Cleanup, as the finalizer does, and then tells the GC not to finalize.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DSysModelEvents_SinkHelper)s).m_dwCookie); }
+        ~DSysModelEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>

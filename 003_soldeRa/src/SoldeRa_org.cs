@@ -77,14 +77,17 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize, so the garbage collector does not run
-        /// the finalizer a second time for this instance.
+        /// Calls Cleanup, then SuppressFinalize, so the garbage collector does not run the
+        /// finalizer's same cleanup a second time for this instance.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DVariableEvents_SinkHelper)s).m_dwCookie); }
+        ~DVariableEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>
@@ -133,13 +136,16 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Runs Finalize and then tells the garbage collector to skip finalization for this object.
+        /// Runs Cleanup and then tells the garbage collector to skip finalization for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DRemasEvents_SinkHelper)s).m_dwCookie); }
+        ~DRemasEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>
@@ -719,13 +725,16 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Invokes Finalize directly, then suppresses the finalizer so it is not run again.
+        /// Invokes Cleanup, then suppresses the finalizer so that cleanup is not run again.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DAlarmEvents_SinkHelper)s).m_dwCookie); }
+        ~DAlarmEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>
@@ -773,13 +782,16 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Calls Finalize, then SuppressFinalize, so finalization does not happen twice.
+        /// Calls Cleanup, then SuppressFinalize, so the cleanup does not happen twice.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DTemplatesEvents_SinkHelper)s).m_dwCookie); }
+        ~DTemplatesEvents_EventProvider() { Cleanup(); }
     }
 
     /// <summary>

@@ -89,6 +89,7 @@ namespace soldeRa
         public extern virtual bool SingleExport([MarshalAs(UnmanagedType.Struct)] object vIndexOrName, [MarshalAs(UnmanagedType.BStr)] string bsFileName);
         [DispId(256)]
         public extern virtual bool Import([MarshalAs(UnmanagedType.BStr)] string bsFileName);
+        public extern virtual event DRtFunctionsEvents_PreFunctionExecuteEventHandler PreFunctionExecute;
     }
     
     [ComImport, Guid("AFCE4931-2D55-488C-937B-D024CBA810FA"), ClassInterface(ClassInterfaceType.None)]
@@ -171,6 +172,8 @@ namespace soldeRa
         public extern virtual tpSapError Call([Optional, MarshalAs(UnmanagedType.Struct)] object bReuseConnection);
         [DispId(7)]
         public extern virtual tpSapError CallAsync([Optional, MarshalAs(UnmanagedType.Struct)] object bReuseConnection);
+        public extern virtual event DSapFunctionEvents_CallFinishedEventHandler CallFinished;
+        public extern virtual event DSapFunctionEvents_ActivityChangedEventHandler ActivityChanged;
     }
     
     [ComImport, Guid("6A7BB7D0-B89C-4B00-9FB6-5506FA52A867"), ClassInterface(ClassInterfaceType.None)]

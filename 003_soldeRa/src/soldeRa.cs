@@ -77,16 +77,19 @@ namespace soldeRa
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)indexViewCtrl;
         } // End of function
         /// <summary>
-        /// Calls Finalize directly, then tells the runtime not to run this object's finalizer, so
-        /// that work happens here and not a second time at garbage collection.
+        /// Calls Cleanup, then tells the runtime not to run this object's finalizer, so that work
+        /// happens here and not a second time at garbage collection.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
-            // Comes after the Finalize call on purpose: if Finalize throws, this line is not
+            Cleanup();
+            // Comes after the Cleanup call on purpose: if Cleanup throws, this line is not
             // reached and the runtime will still finalize the object later.
             GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DProjectsEvents_SinkHelper)s).m_dwCookie); }
+        ~DProjectsEvents_EventProvider() { Cleanup(); }
     }//End of class DProjectsEvents_EventProvider
 
 
@@ -118,7 +121,7 @@ namespace soldeRa
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         } // End of function
         // use this sub to add a callback for the StatusChange event
-        public void add_StatusChange(DRGMRecipeGroupsEvents_StatusChangeEventHandler handler)
+        public event DRGMRecipeGroupsEvents_StatusChangeEventHandler StatusChange { add
         {
             // Locking this instance makes every add and remove on the provider run one at a time.
             // The null test, Init, Advise and the list update cannot interleave with another
@@ -144,14 +147,14 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Only this event's delegate slot is filled; the sink's other delegate fields stay
                 // null. That is how the remove methods tell which event a sink was added for.
-                aSinkHelper.m_StatusChangeDelegate = handler;
+                aSinkHelper.m_StatusChangeDelegate = value;
                 // The list is the provider's only record of advised sinks, and remove searches it
                 // to find the cookie to unadvise.
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the StatusChange event
-        public void remove_StatusChange(DRGMRecipeGroupsEvents_StatusChangeEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -178,7 +181,7 @@ namespace soldeRa
                             // new delegate made from the same instance method still matches the
                             // one passed to add. Example: with list [s0 StatusChange A, s1
                             // RecipeCreate B], calling remove_StatusChange(A) matches s0 at i = 0.
-                            if ((aSinkHelper.m_StatusChangeDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_StatusChangeDelegate.Equals(value)))
                             {
                                 // The loop breaks right after this removal, so the indexes that
                                 // shift down by one are never read again in this call.
@@ -209,9 +212,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the RecipeCreate event
-        public void add_RecipeCreate(DRGMRecipeGroupsEvents_RecipeCreateEventHandler handler)
+        public event DRGMRecipeGroupsEvents_RecipeCreateEventHandler RecipeCreate { add
         {
             lock (this)
             {
@@ -229,12 +232,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // The RecipeCreate slot is set after Advise has succeeded, and the sink is listed
                 // only after that.
-                aSinkHelper.m_RecipeCreateDelegate = handler;
+                aSinkHelper.m_RecipeCreateDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the RecipeCreate event
-        public void remove_RecipeCreate(DRGMRecipeGroupsEvents_RecipeCreateEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -250,7 +253,7 @@ namespace soldeRa
                         // handler.
                         if (aSinkHelper.m_RecipeCreateDelegate != null)
                         {
-                            if ((aSinkHelper.m_RecipeCreateDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_RecipeCreateDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -269,9 +272,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the VersionCreate event
-        public void add_VersionCreate(DRGMRecipeGroupsEvents_VersionCreateEventHandler handler)
+        public event DRGMRecipeGroupsEvents_VersionCreateEventHandler VersionCreate { add
         {
             lock (this)
             {
@@ -289,12 +292,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Leaves every other delegate slot of this sink null, so only remove_VersionCreate
                 // can find it.
-                aSinkHelper.m_VersionCreateDelegate = handler;
+                aSinkHelper.m_VersionCreateDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the VersionCreate event
-        public void remove_VersionCreate(DRGMRecipeGroupsEvents_VersionCreateEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -310,7 +313,7 @@ namespace soldeRa
                             // A handler added through add_VersionCreate cannot be removed through
                             // another event's remove method, because each remove compares only its
                             // own delegate field.
-                            if ((aSinkHelper.m_VersionCreateDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_VersionCreateDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Uses the cookie stored at add time for this sink, so the
@@ -328,9 +331,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the RecipeDuplicate event
-        public void add_RecipeDuplicate(DRGMRecipeGroupsEvents_RecipeDuplicateEventHandler handler)
+        public event DRGMRecipeGroupsEvents_RecipeDuplicateEventHandler RecipeDuplicate { add
         {
             lock (this)
             {
@@ -346,12 +349,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Sinks for RecipeDuplicate differ from RecipeDuplicated sinks only in which slot
                 // is set, so the event name in each add and remove pair has to match.
-                aSinkHelper.m_RecipeDuplicateDelegate = handler;
+                aSinkHelper.m_RecipeDuplicateDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the RecipeDuplicate event
-        public void remove_RecipeDuplicate(DRGMRecipeGroupsEvents_RecipeDuplicateEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -368,7 +371,7 @@ namespace soldeRa
                         // that belongs to another event.
                         if (aSinkHelper.m_RecipeDuplicateDelegate != null)
                         {
-                            if ((aSinkHelper.m_RecipeDuplicateDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_RecipeDuplicateDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -386,9 +389,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the VersionDuplicate event
-        public void add_VersionDuplicate(DRGMRecipeGroupsEvents_VersionDuplicateEventHandler handler)
+        public event DRGMRecipeGroupsEvents_VersionDuplicateEventHandler VersionDuplicate { add
         {
             lock (this)
             {
@@ -404,12 +407,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Only the VersionDuplicate slot is set; remove_VersionDuplicate looks at this
                 // field alone.
-                aSinkHelper.m_VersionDuplicateDelegate = handler;
+                aSinkHelper.m_VersionDuplicateDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the VersionDuplicate event
-        public void remove_VersionDuplicate(DRGMRecipeGroupsEvents_VersionDuplicateEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -424,7 +427,7 @@ namespace soldeRa
                             (soldeRa.DRGMRecipeGroupsEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if (aSinkHelper.m_VersionDuplicateDelegate != null)
                         {
-                            if ((aSinkHelper.m_VersionDuplicateDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_VersionDuplicateDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Runs after RemoveAt, so by the time Unadvise is called the sink
@@ -444,9 +447,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the VersionDuplicateRead event
-        public void add_VersionDuplicateRead(DRGMRecipeGroupsEvents_VersionDuplicateReadEventHandler handler)
+        public event DRGMRecipeGroupsEvents_VersionDuplicateReadEventHandler VersionDuplicateRead { add
         {
             lock (this)
             {
@@ -462,12 +465,12 @@ namespace soldeRa
                 // Stored before the sink is listed, so every sink in the list carries the cookie
                 // remove will need.
                 aSinkHelper.m_dwCookie = aCookie;
-                aSinkHelper.m_VersionDuplicateReadDelegate = handler;
+                aSinkHelper.m_VersionDuplicateReadDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the VersionDuplicateRead event
-        public void remove_VersionDuplicateRead(DRGMRecipeGroupsEvents_VersionDuplicateReadEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -483,7 +486,7 @@ namespace soldeRa
                         // independently.
                         if (aSinkHelper.m_VersionDuplicateReadDelegate != null)
                         {
-                            if ((aSinkHelper.m_VersionDuplicateReadDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_VersionDuplicateReadDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -501,9 +504,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the RecipeCreated event
-        public void add_RecipeCreated(DRGMRecipeGroupsEvents_RecipeCreatedEventHandler handler)
+        public event DRGMRecipeGroupsEvents_RecipeCreatedEventHandler RecipeCreated { add
         {
             lock (this)
             {
@@ -519,12 +522,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Handlers for RecipeCreated go into their own slot, so they are never confused
                 // with RecipeCreate handlers on the same connection point.
-                aSinkHelper.m_RecipeCreatedDelegate = handler;
+                aSinkHelper.m_RecipeCreatedDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the RecipeCreated event
-        public void remove_RecipeCreated(DRGMRecipeGroupsEvents_RecipeCreatedEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -539,7 +542,7 @@ namespace soldeRa
                         {
                             // For a plain delegate, a match needs the same target and method. A
                             // combined delegate matches only one whose invocation list is equal.
-                            if ((aSinkHelper.m_RecipeCreatedDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_RecipeCreatedDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -558,9 +561,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the VersionCreated event
-        public void add_VersionCreated(DRGMRecipeGroupsEvents_VersionCreatedEventHandler handler)
+        public event DRGMRecipeGroupsEvents_VersionCreatedEventHandler VersionCreated { add
         {
             lock (this)
             {
@@ -576,12 +579,12 @@ namespace soldeRa
                 // The cookie comes straight from the connection point; zero from the sink's
                 // initial state is replaced here.
                 aSinkHelper.m_dwCookie = aCookie;
-                aSinkHelper.m_VersionCreatedDelegate = handler;
+                aSinkHelper.m_VersionCreatedDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the VersionCreated event
-        public void remove_VersionCreated(DRGMRecipeGroupsEvents_VersionCreatedEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -596,7 +599,7 @@ namespace soldeRa
                         {
                             // Only the VersionCreated slot is compared, so handlers registered for
                             // VersionCreate are left alone even if they are the same delegate.
-                            if ((aSinkHelper.m_VersionCreatedDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_VersionCreatedDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Disconnects just this sink. The COM object stops calling it,
@@ -614,9 +617,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the RecipeDuplicated event
-        public void add_RecipeDuplicated(DRGMRecipeGroupsEvents_RecipeDuplicatedEventHandler handler)
+        public event DRGMRecipeGroupsEvents_RecipeDuplicatedEventHandler RecipeDuplicated { add
         {
             lock (this)
             {
@@ -632,12 +635,12 @@ namespace soldeRa
                 m_ConnectionPoint.Advise(aSinkHelper, out aCookie);
                 // The sink keeps its own cookie; the provider holds no separate cookie table.
                 aSinkHelper.m_dwCookie = aCookie;
-                aSinkHelper.m_RecipeDuplicatedDelegate = handler;
+                aSinkHelper.m_RecipeDuplicatedDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the RecipeDuplicated event
-        public void remove_RecipeDuplicated(DRGMRecipeGroupsEvents_RecipeDuplicatedEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -653,7 +656,7 @@ namespace soldeRa
                             // Example: list [s0 RecipeDuplicated A, s1 RecipeDuplicated A] after
                             // adding A twice. One remove drops s0 only, and a second remove is
                             // needed for s1.
-                            if ((aSinkHelper.m_RecipeDuplicatedDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_RecipeDuplicatedDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -671,9 +674,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the VersionDuplicated event
-        public void add_VersionDuplicated(DRGMRecipeGroupsEvents_VersionDuplicatedEventHandler handler)
+        public event DRGMRecipeGroupsEvents_VersionDuplicatedEventHandler VersionDuplicated { add
         {
             lock (this)
             {
@@ -689,12 +692,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Only the VersionDuplicated slot is filled, which keeps this sink invisible to
                 // the other eleven remove methods.
-                aSinkHelper.m_VersionDuplicatedDelegate = handler;
+                aSinkHelper.m_VersionDuplicatedDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the VersionDuplicated event
-        public void remove_VersionDuplicated(DRGMRecipeGroupsEvents_VersionDuplicatedEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -708,7 +711,7 @@ namespace soldeRa
                         // The null test skips sinks for other events before Equals is called.
                         if (aSinkHelper.m_VersionDuplicatedDelegate != null)
                         {
-                            if ((aSinkHelper.m_VersionDuplicatedDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_VersionDuplicatedDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -726,9 +729,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the VersionDuplicatedRead event
-        public void add_VersionDuplicatedRead(DRGMRecipeGroupsEvents_VersionDuplicatedReadEventHandler handler)
+        public event DRGMRecipeGroupsEvents_VersionDuplicatedReadEventHandler VersionDuplicatedRead { add
         {
             lock (this)
             {
@@ -744,12 +747,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Sets the VersionDuplicatedRead slot, which is different from the
                 // VersionDuplicateRead slot used by the other add method.
-                aSinkHelper.m_VersionDuplicatedReadDelegate = handler;
+                aSinkHelper.m_VersionDuplicatedReadDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the VersionDuplicatedRead event
-        public void remove_VersionDuplicatedRead(DRGMRecipeGroupsEvents_VersionDuplicatedReadEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -764,7 +767,7 @@ namespace soldeRa
                         {
                             // Compares with the handler passed in. A lambda written again in new
                             // code usually produces a different delegate and then does not match.
-                            if ((aSinkHelper.m_VersionDuplicatedReadDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_VersionDuplicatedReadDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // The stored cookie identifies this sink's connection on the
@@ -782,9 +785,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the RecipeRename event
-        public void add_RecipeRename(DRGMRecipeGroupsEvents_RecipeRenameEventHandler handler)
+        public event DRGMRecipeGroupsEvents_RecipeRenameEventHandler RecipeRename { add
         {
             lock (this)
             {
@@ -800,12 +803,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // The RecipeRename slot marks this sink as belonging to RecipeRename for the
                 // matching remove.
-                aSinkHelper.m_RecipeRenameDelegate = handler;
+                aSinkHelper.m_RecipeRenameDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the RecipeRename event
-        public void remove_RecipeRename(DRGMRecipeGroupsEvents_RecipeRenameEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -820,7 +823,7 @@ namespace soldeRa
                         // comparison.
                         if (aSinkHelper.m_RecipeRenameDelegate != null)
                         {
-                            if ((aSinkHelper.m_RecipeRenameDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_RecipeRenameDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -838,9 +841,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the RecipeDelete event
-        public void add_RecipeDelete(DRGMRecipeGroupsEvents_RecipeDeleteEventHandler handler)
+        public event DRGMRecipeGroupsEvents_RecipeDeleteEventHandler RecipeDelete { add
         {
             lock (this)
             {
@@ -856,12 +859,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Stored after Advise succeeded, so a failed Advise leaves nothing to clean up in
                 // the list.
-                aSinkHelper.m_RecipeDeleteDelegate = handler;
+                aSinkHelper.m_RecipeDeleteDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the RecipeDelete event
-        public void remove_RecipeDelete(DRGMRecipeGroupsEvents_RecipeDeleteEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -876,7 +879,7 @@ namespace soldeRa
                         {
                             // Only the first sink whose RecipeDelete slot equals the handler is
                             // removed.
-                            if ((aSinkHelper.m_RecipeDeleteDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_RecipeDeleteDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Cuts just this connection; sinks for VersionDelete and the other
@@ -894,9 +897,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the VersionDelete event
-        public void add_VersionDelete(DRGMRecipeGroupsEvents_VersionDeleteEventHandler handler)
+        public event DRGMRecipeGroupsEvents_VersionDeleteEventHandler VersionDelete { add
         {
             lock (this)
             {
@@ -912,12 +915,12 @@ namespace soldeRa
                 aSinkHelper.m_dwCookie = aCookie;
                 // Fills the VersionDelete slot, which is distinct from RecipeDelete's, so the two
                 // events never match each other's handlers.
-                aSinkHelper.m_VersionDeleteDelegate = handler;
+                aSinkHelper.m_VersionDeleteDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the VersionDelete event
-        public void remove_VersionDelete(DRGMRecipeGroupsEvents_VersionDeleteEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -931,7 +934,7 @@ namespace soldeRa
                         // Skips sinks for other events, whose VersionDelete slot was never set.
                         if (aSinkHelper.m_VersionDeleteDelegate != null)
                         {
-                            if ((aSinkHelper.m_VersionDeleteDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_VersionDeleteDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -949,9 +952,9 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         // use this sub to add a callback for the RecipeXMLImport event
-        public void add_RecipeXMLImport(DRGMRecipeGroupsEvents_RecipeXMLImportEventHandler handler)
+        public event DRGMRecipeGroupsEvents_RecipeXMLImportEventHandler RecipeXMLImport { add
         {
             lock (this)
             {
@@ -966,12 +969,12 @@ namespace soldeRa
                 m_ConnectionPoint.Advise(aSinkHelper, out aCookie);
                 aSinkHelper.m_dwCookie = aCookie;
                 // Only the RecipeXMLImport slot is set on this sink.
-                aSinkHelper.m_RecipeXMLImportDelegate = handler;
+                aSinkHelper.m_RecipeXMLImportDelegate = value;
                 m_aEventSinkHelpers.Add(aSinkHelper);
             } // end lock
         } // End of function
         // use this sub to remove a callback for the RecipeXMLImport event
-        public void remove_RecipeXMLImport(DRGMRecipeGroupsEvents_RecipeXMLImportEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -986,7 +989,7 @@ namespace soldeRa
                         {
                             // Equality here follows delegate rules, so the handler passed to
                             // remove must equal the one given to add for the same event.
-                            if ((aSinkHelper.m_RecipeXMLImportDelegate.Equals(handler)))
+                            if ((aSinkHelper.m_RecipeXMLImportDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
@@ -1005,7 +1008,7 @@ namespace soldeRa
                     } // end for
                 } // end if
             } // end lock
-        } // End of function
+        } } // End of function
         /// <summary>
         /// Keeps only the container. The connection point is looked up in Init the first time any
         /// add method runs.
@@ -1018,15 +1021,18 @@ namespace soldeRa
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)indexViewCtrl;
         } // End of function
         /// <summary>
-        /// Calls Finalize directly, then stops the runtime from finalizing this object later, so
-        /// that work runs once, from here.
+        /// Calls Cleanup, then stops the runtime from finalizing this object later, so that work
+        /// runs once, from here.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
-            // Placed after Finalize: if Finalize throws, this line is skipped and the finalizer
+            Cleanup();
+            // Placed after Cleanup: if Cleanup throws, this line is skipped and the finalizer
             // stays scheduled.
             GC.SuppressFinalize(this);
         }
+        // Unadvises every sink still listed and lets go of the connection point (see EventProviderCleanup).
+        private void Cleanup() { EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DRGMRecipeGroupsEvents_SinkHelper)s).m_dwCookie); }
+        ~DRGMRecipeGroupsEvents_EventProvider() { Cleanup(); }
     }//End of class DRGMRecipeGroupsEvents_EventProvider
 }// End of namespace

@@ -261,7 +261,7 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
             var member = (HostMemberAttribute)Attribute.GetCustomAttribute(method, typeof(HostMemberAttribute));
             string name = member != null ? member.Name : method.Name;
             BindingFlags flags = member != null ? member.BindingFlags : BindingFlags.InvokeMethod;
-            MethodInfo target = HostMethod(services.HostTypeOf(method.DeclaringType) ?? HostObject.GetType(), name, flags, args.Length);
+            MethodInfo target = HostMethod(HostObject.GetType(), services.HostTypeOf(method.DeclaringType), name, flags, args.Length);
             if (target == null)
                 throw new MissingMethodException(HostObject.GetType().FullName, name);
 
@@ -275,10 +275,15 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
             return services.ToAddIn(result, method.ReturnType);
         }
 
-        /// <summary>The host's method for a member: a property's accessor, else its get_/set_ method, else the method itself.</summary>
-        static MethodInfo HostMethod(Type hostType, string name, BindingFlags flags, int argumentCount)
+        /// <summary>
+        /// The host's method for a member, found by name as a dispatch call finds it: on the object's own
+        /// members first, then on the host interface; a property's accessor or get_/set_ method, else the method itself.
+        /// </summary>
+        static MethodInfo HostMethod(Type objectType, Type hostType, string name, BindingFlags flags, int argumentCount)
         {
-            IEnumerable<Type> types = new[] { hostType }.Concat(hostType.GetInterfaces());
+            IEnumerable<Type> types = new[] { objectType };
+            if (hostType != null)
+                types = types.Concat(new[] { hostType }).Concat(hostType.GetInterfaces());
             bool get = (flags & BindingFlags.GetProperty) != 0;
             bool set = (flags & (BindingFlags.SetProperty | BindingFlags.PutDispProperty | BindingFlags.PutRefDispProperty)) != 0;
             string[] names = get ? new[] { "get_" + name, name }
@@ -287,7 +292,7 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
             foreach (string candidate in names)
                 foreach (Type type in types)
                 {
-                    MethodInfo found = type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                    MethodInfo found = type.GetMethods(BindingFlags.Public | BindingFlags.Instance)
                         .FirstOrDefault(m => m.Name == candidate && m.GetParameters().Length == argumentCount);
                     if (found != null)
                         return found;

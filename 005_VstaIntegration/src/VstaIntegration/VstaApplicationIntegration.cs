@@ -222,7 +222,7 @@ namespace VstaIntegration
             using (new COMUSED(this))
             {
                 AppDomainSetup theSetup = new AppDomainSetup();
-                theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpZenPathTypeRoot);
+                theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpzenOnExePath);
                 theSetup.ApplicationName = strAssembly + "#" + "Wizards";
 
                 AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
@@ -330,7 +330,7 @@ namespace VstaIntegration
                     m_strProjectStartUpClass;
 
                 AppDomainSetup theSetup = new AppDomainSetup();
-                theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpZenPathTypeRoot);
+                theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpzenOnExePath);
                 theSetup.ApplicationName = strAssembly + "#" + strClassName;
 
                 AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
@@ -529,7 +529,7 @@ namespace VstaIntegration
                 foreach (ExtensionDll Extension in m_ExtensionsList)
                 {
                     AppDomainSetup theSetup = new AppDomainSetup();
-                    theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpZenPathTypeRoot);
+                    theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpzenOnExePath);
                     theSetup.ApplicationName = Extension.Name + "#" + "Wizards";
 
                     AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
@@ -624,7 +624,7 @@ namespace VstaIntegration
             {
                 if (m_obApplication != null)
                 {
-                    strModule = m_obApplication.get_soldeRaPath(tpZenPathType.tpZenPathTypeData);
+                    strModule = m_obApplication.get_soldeRaPath(tpZenPathType.tpzenOnAppDataPath);
 
                     if (m_bWSPIsUsingVB)
                         strModule = Path.Combine(strModule, @"VSTAWorkspace\VBNet\");
@@ -691,16 +691,16 @@ namespace VstaIntegration
             if (IsEditor() && m_obApplication != null)
             {
                 m_obApplication.DebugPrint("Addin Error!",
-                    tpDebugPrintStyle.tpDebugPrint);
+                    tpDebugPrintStyle.tpNrm);
                 if (strAddin.Length > 0)
                     m_obApplication.DebugPrint(strAddin,
-                        tpDebugPrintStyle.tpDebugPrint);
+                        tpDebugPrintStyle.tpNrm);
 
                 m_obApplication.DebugPrint(strAction,
-                    tpDebugPrintStyle.tpDebugPrint);
+                    tpDebugPrintStyle.tpNrm);
 
                 m_obApplication.DebugPrint(ex.Message.ToString(),
-                    tpDebugPrintStyle.tpDebugPrint);
+                    tpDebugPrintStyle.tpNrm);
             }
             LogEntry("Addin-exception:" , ex);
         }
@@ -1152,7 +1152,7 @@ namespace VstaIntegration
             }
             else
             {
-                strModule = m_obApplication.get_soldeRaPath(tpZenPathType.tpZenPathTypeData);
+                strModule = m_obApplication.get_soldeRaPath(tpZenPathType.tpzenOnAppDataPath);
                 String strVSTAFolder = m_bWSPIsUsingVB ? @"VSTAWorkspace\VBNet" : @"VSTAWorkspace\CSharp";
                 strModule = Path.Combine(strModule, strVSTAFolder);
                 strProject = @"\WorkspaceAddin";
