@@ -154,7 +154,15 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
             else if (handlers.TryGetValue(addInHandler, out hostHandler))
             {
                 handlers.Remove(addInHandler);
-                hostEvent.GetRemoveMethod().Invoke(provider, new object[] { hostHandler });
+                try
+                {
+                    hostEvent.GetRemoveMethod().Invoke(provider, new object[] { hostHandler });
+                }
+                catch (TargetInvocationException e) when (e.InnerException is ArgumentException && e.InnerException.TargetSite != null && e.InnerException.TargetSite.DeclaringType == typeof(Marshal))
+                {
+                    // The provider releases the connection point once its last sink is unadvised, which needs a
+                    // COM object; a managed host's connection point is none. The sink is unadvised by then.
+                }
             }
         }
 

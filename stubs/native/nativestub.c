@@ -11,11 +11,12 @@ typedef struct {
 } IUnknownVtbl;
 struct IUnknown { const IUnknownVtbl *vtbl; };
 
-/* The message filter registered for this process: one reference is held on it. */
-static IUnknown *current_filter;
+/* The message filter registered on this thread (COM keeps one per single-threaded apartment): one
+ * reference is held on it. */
+static __thread IUnknown *current_filter;
 
-/* Registers the new filter (holding a reference) and hands the previous one, with the reference that was
- * held on it, to the caller; without a place for it the previous filter is released. */
+/* Registers the new filter for the calling thread (holding a reference) and hands the previous one, with the
+ * reference that was held on it, to the caller; without a place for it the previous filter is released. */
 long CoRegisterMessageFilter(IUnknown *filter, IUnknown **previous)
 {
     IUnknown *old = current_filter;
