@@ -12,7 +12,8 @@ namespace HostExample
     /// Usage: HostExample &lt;data folder&gt; editor|runtime [Call arg ...]...
     /// A call is a method of VstaApplicationIntegration with as many arguments as it takes (a project is
     /// given by its GUID, or "-" for none; the application as "app"), or the host's own
-    /// "Raise &lt;project GUID|workspace&gt; &lt;event&gt; [arg ...]".
+    /// "Raise &lt;project GUID|workspace&gt; &lt;event&gt; [arg ...]"; "Debug Go|Stop" does what the person at the IDE
+    /// does to start or stop its debugger.
     /// </summary>
     public static class Program
     {
@@ -47,6 +48,17 @@ namespace HostExample
                     target.RaiseEvent(name, args.Skip(i).Take(count).Select(a => (object)host.Project(a) ?? a).ToArray());
                     i += count;
                     output.WriteLine("Raise " + name);
+                    continue;
+                }
+                if (call == "Debug")
+                {
+                    EnvDTE.Debugger debugger = new VSTADTEProvider.Interop.VSTADTEProviderClass().GetDTE("soldeRa", 0).Debugger;
+                    if (args[i++] == "Go")
+                        debugger.Go(false);
+                    else
+                        debugger.Stop(true);
+                    output.WriteLine("Debug " + args[i - 1]);
+                    System.Windows.Forms.Application.DoEvents();
                     continue;
                 }
                 MethodInfo method = typeof(VstaApplicationIntegration).GetMethod(call);

@@ -29,6 +29,12 @@ static class Example
     /// <summary>The example's output, and the host it played.</summary>
     public static string Run(out soldeRaHost.Application host, string data, string mode, params string[] calls)
     {
+        return Run(out host, data, mode, null, calls);
+    }
+
+    /// <summary>Runs the example, then looks at the IDE (before the session ends) on the example's thread.</summary>
+    public static string Run(out soldeRaHost.Application host, string data, string mode, Action<EnvDTE.DTE> atIde, params string[] calls)
+    {
         // On a thread of its own, as the host's UI thread: COM keeps the message filter per thread.
         var output = new StringWriter();
         soldeRaHost.Application played = null;
@@ -38,6 +44,10 @@ static class Example
             try
             {
                 played = HostExample.Program.Run(new[] { data, mode }.Concat(calls).ToArray(), output);
+                if (atIde != null)
+                    atIde(Ide);
+                // The host's session ends: the IDE it started goes too, so that the next run starts its own.
+                Ide.Quit();
             }
             catch (Exception e)
             {
@@ -57,6 +67,12 @@ static class Example
     {
         soldeRaHost.Application host;
         return Run(out host, NewDataFolder(), mode, calls);
+    }
+
+    /// <summary>The IDE of the host (the running one, else a new one).</summary>
+    public static EnvDTE.DTE Ide
+    {
+        get { return new VSTADTEProvider.Interop.VSTADTEProviderClass().GetDTE("soldeRa", 0); }
     }
 
     /// <summary>Where the integration puts the workspace add-in it loads.</summary>

@@ -122,10 +122,7 @@ namespace VstaIde
 
         internal void SetMode(vsIDEMode mode)
         {
-            vsIDEMode lastMode = m_mode;
             m_mode = mode;
-            if (lastMode != mode)
-                m_events.Dte.RaiseModeChanged(lastMode);
         }
 
         public Solution Solution
@@ -380,8 +377,24 @@ namespace VstaIde
         public object GetObject(string Name) => throw new NotSupportedException();
     }
 
+    /// <summary>
+    /// The build events. The IDE runs apart from its host: its events reach the host as calls through the host's
+    /// message loop (COM's hidden window of the host's thread), so they are posted to a window of the thread that
+    /// started the IDE where that thread has a message loop.
+    /// </summary>
     sealed class IdeBuildEvents : BuildEvents
     {
+        readonly System.Windows.Forms.Control m_hostWindow = HostWindow();
+
+        static System.Windows.Forms.Control HostWindow()
+        {
+            if (!(System.Threading.SynchronizationContext.Current is System.Windows.Forms.WindowsFormsSynchronizationContext))
+                return null;
+            var window = new System.Windows.Forms.Control();
+            window.CreateControl();
+            return window.Handle != IntPtr.Zero ? window : null;
+        }
+
         public event _dispBuildEvents_OnBuildBeginEventHandler OnBuildBegin;
         public event _dispBuildEvents_OnBuildDoneEventHandler OnBuildDone;
         public event _dispBuildEvents_OnBuildProjConfigBeginEventHandler OnBuildProjConfigBegin;
@@ -389,22 +402,20 @@ namespace VstaIde
 
         internal void RaiseBuildBegin()
         {
-            OnBuildBegin?.Invoke(vsBuildScope.vsBuildScopeSolution, vsBuildAction.vsBuildActionBuild);
+            ToHost(() => OnBuildBegin?.Invoke(vsBuildScope.vsBuildScopeSolution, vsBuildAction.vsBuildActionBuild));
         }
 
         internal void RaiseBuildDone()
         {
-            OnBuildDone?.Invoke(vsBuildScope.vsBuildScopeSolution, vsBuildAction.vsBuildActionBuild);
+            ToHost(() => OnBuildDone?.Invoke(vsBuildScope.vsBuildScopeSolution, vsBuildAction.vsBuildActionBuild));
         }
 
-        internal void RaiseProjectBegin(string project, string configuration)
+        void ToHost(Action raise)
         {
-            OnBuildProjConfigBegin?.Invoke(project, configuration, IdeSolution.Platform, configuration);
-        }
-
-        internal void RaiseProjectDone(string project, string configuration, bool success)
-        {
-            OnBuildProjConfigDone?.Invoke(project, configuration, IdeSolution.Platform, configuration, success);
+            if (m_hostWindow == null)
+                raise();
+            else
+                m_hostWindow.BeginInvoke(raise);
         }
     }
 
@@ -418,11 +429,6 @@ namespace VstaIde
         internal void RaiseOnBeginShutdown()
         {
             OnBeginShutdown?.Invoke();
-        }
-
-        internal void RaiseModeChanged(vsIDEMode lastMode)
-        {
-            ModeChanged?.Invoke(lastMode);
         }
     }
 

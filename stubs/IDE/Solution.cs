@@ -336,7 +336,6 @@ namespace VstaIde
             string configuration = m_solution.ActiveConfigurationName;
             foreach (IdeProject project in m_solution.ProjectList.ToList())
             {
-                events.RaiseProjectBegin(project.RelativePath, configuration);
                 output.AppendLine("------ Build started: Project: " + project.Name + ", Configuration: " + configuration + " ------");
                 bool success;
                 try
@@ -350,7 +349,6 @@ namespace VstaIde
                 }
                 if (!success)
                     failed++;
-                events.RaiseProjectDone(project.RelativePath, configuration, success);
             }
             output.AppendLine("========== Build: " + (m_solution.ProjectList.Count - failed) + " succeeded, " + failed + " failed ==========");
             m_solution.Ide.BuildOutput = output.ToString();
@@ -381,7 +379,9 @@ namespace VstaIde
                 assemblyName = project.Name;
             string outputType = IdeProject.GetProperty(document, null, "OutputType") ?? "Library";
             string outputPath = IdeProject.GetProperty(document, configuration, "OutputPath") ?? @"bin\" + configuration + @"\";
-            string outputFolder = IdePath.Local(Path.Combine(folder, outputPath.Replace('\\', '/')));
+            // Windows tells no case apart in paths, and the host reads its add-ins' output as bin\debug or bin\release:
+            // on a file system that does, the output folders the IDE creates are lower case.
+            string outputFolder = IdePath.Local(Path.Combine(folder, outputPath.Replace('\\', '/').ToLowerInvariant()));
             Directory.CreateDirectory(outputFolder);
 
             bool library = !outputType.EndsWith("Exe", StringComparison.OrdinalIgnoreCase);

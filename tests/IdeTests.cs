@@ -1,0 +1,185 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using Microsoft.VisualStudio.CommandBars;
+using Xunit;
+
+/// <summary>The jobs that need the IDE: creating, showing, compiling and debugging add-in projects.</summary>
+public class IdeTests
+{
+    const string Guid = Example.Guid;
+
+    static string ProjectFolder(string data)
+    {
+        return Path.Combine(data, "Projects", "Demo", "VSTA", "CSharp", "ProjectAddin");
+    }
+
+    [Fact]
+    public void ShowIdeCreatesAMissingProjectFromTheTemplateAndOpensAnExistingOne()
+    {
+        soldeRaHost.Application host;
+        string data = Example.NewDataFolder();
+        bool visible = false;
+        string output = Example.Run(out host, data, "editor", ide => visible = ide.MainWindow.Visible,
+            "SetLanguage", "true", "true", "SetLanguage", "true", "false", "Load", "app", "true",
+            "CurrentAddin", "ShowIde", Guid, "CurrentAddin");
+        Assert.Contains("ShowIde(" + Guid + ") = True", output);
+        Assert.Contains("CurrentAddin() = " + Guid, output);
+        Assert.True(visible);
+        string folder = ProjectFolder(data);
+        Assert.Contains("solderaVSTAProxy7600, Version=7.60.0.0", File.ReadAllText(Path.Combine(folder, "ProjectAddin.csproj")));
+        Assert.Contains(Guid, File.ReadAllText(Path.Combine(folder, "ThisProject.Designer.cs")));
+
+        output = Example.Run(out host, data, "editor", "SetLanguage", "true", "true", "SetLanguage", "true", "false",
+            "Load", "app", "true", "ShowIde", Guid, "CurrentAddin");
+        Assert.Contains("ShowIde(" + Guid + ") = True", output);
+        Assert.Contains("CurrentAddin() = " + Guid, output);
+    }
+
+    [Fact]
+    public void CompileBuildsTheProjectAndReloadsTheAddinFromTheNewOutput()
+    {
+        soldeRaHost.Application host;
+        string output = Example.Run(out host, Example.NewDataFolder(), "runtime", "SetLanguage", "true", "false", "Load", "app", "true",
+            "LoadProject", Guid, "ExecuteMacro", "WriteProjectName", Guid, "ShowIde", Guid, "Compile", Guid,
+            "ExecuteMacro", "WriteProjectName", Guid);
+        Assert.Contains("Compile(" + Guid + ") = True", output);
+        Assert.Contains("OnVSTAMessage(2): " + Guid, output);
+        Assert.Contains("OnVSTAMessage(7): " + Guid, output);
+        Assert.Contains("OnVSTAMessage(8): " + Guid, output);
+        // The add-in built from the template has no macros: the sample's is gone.
+        Assert.Contains("ExecuteMacro(WriteProjectName, " + Guid + ") = False", output);
+    }
+
+    [Fact]
+    public void AFailedBuildReloadsNothing()
+    {
+        soldeRaHost.Application host;
+        string data = Example.NewDataFolder();
+        Example.Run(out host, data, "runtime", "SetLanguage", "true", "false", "Load", "app", "true", "ShowIde", Guid);
+        File.AppendAllText(Path.Combine(ProjectFolder(data), "ThisProject.cs"), "this is no C#");
+        string output = Example.Run(out host, data, "runtime", "SetLanguage", "true", "false", "Load", "app", "true",
+            "LoadProject", Guid, "Compile", Guid, "ExecuteMacro", "WriteProjectName", Guid);
+        Assert.Contains("OnVSTAMessage(2): " + Guid, output);
+        Assert.DoesNotContain("OnVSTAMessage(7)", output);
+        Assert.Contains("ExecuteMacro(WriteProjectName, " + Guid + ") = True", output);
+    }
+
+    [Fact]
+    public void EditorWithoutWorkspaceSolutionCreatesCompilesAndLoadsIt()
+    {
+        soldeRaHost.Application host;
+        string data = Example.NewDataFolder();
+        Directory.Delete(Path.Combine(data, "VSTAWorkspace"), true);
+        string output = Example.Run(out host, data, "editor", "SetLanguage", "true", "true", "Load", "app", "true",
+            "ExecuteMacro", "NoSuchMacro", "-");
+        Assert.True(File.Exists(Example.WorkspaceAddin(data).Replace('\\', '/')));
+        // The workspace add-in is loaded: the unknown macro fails inside it.
+        Assert.Contains("DebugPrint: Addin Error!", output);
+    }
+
+    [Fact]
+    public void AddFileAndRemoveFileEditTheWorkspaceProject()
+    {
+        soldeRaHost.Application host;
+        string data = Example.NewDataFolder();
+        string project = Path.Combine(data, "VSTAWorkspace", "CSharp", "WorkspaceAddin", "WorkspaceAddin.csproj");
+        Example.Run(out host, data, "editor", "SetLanguage", "true", "true", "Load", "app", "true", "ShowIde", "-",
+            "AddFile", "Extra.cs", "", "", "AddFile", "Wizard.cs", "", "Form");
+        string added = File.ReadAllText(project);
+        Assert.Contains("<Compile Include=\"Extra.cs\" />", added);
+        Assert.Contains("<SubType>Form</SubType>", added);
+        Example.Run(out host, data, "editor", "SetLanguage", "true", "true", "Load", "app", "true", "RemoveFile", "Extra.cs");
+        Assert.DoesNotContain("Extra.cs", File.ReadAllText(project));
+    }
+
+    [Fact]
+    public void CloseIdeClosesTheSolution()
+    {
+        soldeRaHost.Application host;
+        bool open = true;
+        string output = Example.Run(out host, Example.NewDataFolder(), "runtime", ide => open = ide.Solution.IsOpen,
+            "SetLanguage", "true", "false", "Load", "app", "true", "ShowIde", Guid, "CloseIde", "CurrentAddin");
+        Assert.Contains("CurrentAddin() = " + Environment.NewLine, output);
+        Assert.False(open);
+    }
+
+    [Fact]
+    public void DebuggingInProcessAndOutOfProcess()
+    {
+        soldeRaHost.Application host;
+        string output = Example.Run(out host, Example.NewDataFolder(), "runtime",
+            "SetLanguage", "true", "false", "Load", "app", "true", "LoadProject", Guid, "ShowIde", Guid,
+            "Debug", "Go", "Debug", "Stop", "SetDebugStyle", "false", "Debug", "Go", "ExecuteMacro", "WriteProjectName", Guid,
+            "Debug", "Stop", "ExecuteMacro", "WriteProjectName", Guid);
+        foreach (int type in new[] { 3, 4, 5, 6 })
+            Assert.Equal(2, output.Split('\n').Count(line => line.StartsWith("OnVSTAMessage(" + type + "): " + Guid)));
+        // Out of process the add-in is loaded through the add-in process, and in process again after debugging.
+        Assert.Equal(2, output.Split('\n').Count(line => line.StartsWith("ExecuteMacro(WriteProjectName, " + Guid + ") = True")));
+    }
+
+    [Fact]
+    public void TheIdesInProcessHostHidesFileMenuEntries()
+    {
+        soldeRaHost.Application host;
+        string[] hidden = null, shown = null;
+        Example.Run(out host, Example.NewDataFolder(), "runtime", ide =>
+        {
+            CommandBar file = ((CommandBarPopup)((CommandBars)ide.CommandBars)["MenuBar"].Controls["File"]).CommandBar;
+            var controls = file.Controls.Cast<CommandBarControl>().ToList();
+            hidden = controls.Where(c => !c.Visible).Select(c => c.Caption).ToArray();
+            shown = controls.Where(c => c.Visible).Select(c => c.Caption).ToArray();
+        }, "SetLanguage", "true", "false", "Load", "app", "true", "ShowIde", Guid);
+        Assert.Equal(new[] { "&Open File...", "New &Project...", "Open &Project...", "&Close", "Close Projec&t", "Save Selected Items &As...", "Save A&ll" }, hidden);
+        Assert.Contains("&Save", shown);
+    }
+
+    [Fact]
+    public void TheWatchDogEndsItsProcessOnceNoHostProcessIsLeft()
+    {
+        // A process of the name the observer looks for, and the example in a process of its own.
+        string folder = Path.Combine(Path.GetTempPath(), "zenrt-" + System.Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        string fakeHost = Path.Combine(folder, "zenrt32");
+        File.Copy("/bin/sleep", fakeHost);
+        Process.Start("chmod", "+x " + fakeHost).WaitForExit();
+        Process runtime = Process.Start(fakeHost, "60");
+        var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Example.Bin, "HostExample.exe") + "\" \"" + Example.NewDataFolder() +
+            "\" runtime SetLanguage true false Load app true ShowIde " + Guid) { UseShellExecute = false, RedirectStandardOutput = true };
+        start.EnvironmentVariables["MONO_IOMAP"] = "all";
+        Process example = Process.Start(start);
+        try
+        {
+            string line;
+            while ((line = example.StandardOutput.ReadLine()) != null && !line.StartsWith("ShowIde("))
+            {
+            }
+            Assert.Equal("ShowIde(" + Guid + ") = True", line);
+            // The example is done, but the observer keeps its process while the host process runs.
+            Assert.False(example.WaitForExit(2000));
+            runtime.Kill();
+            runtime.WaitForExit();
+            Assert.True(example.WaitForExit(15000));
+        }
+        finally
+        {
+            if (!runtime.HasExited)
+                runtime.Kill();
+            if (!example.HasExited)
+                example.Kill();
+        }
+    }
+
+    [Fact]
+    public void UnloadLetsTheIdeGo()
+    {
+        soldeRaHost.Application host;
+        bool open = true;
+        string output = Example.Run(out host, Example.NewDataFolder(), "runtime", ide => open = ide.Solution.IsOpen,
+            "SetLanguage", "true", "false", "Load", "app", "true", "ShowIde", Guid, "Unload");
+        // The IDE there now is a new one: the one that had the solution open was let go.
+        Assert.False(open);
+        Assert.Contains("Unload() failed: ArgumentException", output);
+    }
+}
