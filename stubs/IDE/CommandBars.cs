@@ -8,6 +8,34 @@ namespace VstaIde
     using System.Linq;
     using Microsoft.VisualStudio.CommandBars;
 
+    /// <summary>The accessibility members that bars and their controls share; none is used by the in-process host.</summary>
+    abstract class IdeAccessible
+    {
+        public object accParent => throw new NotSupportedException();
+        public int accChildCount => throw new NotSupportedException();
+        public object get_accChild(object varChild) => throw new NotSupportedException();
+        public string get_accName(object varChild) => throw new NotSupportedException();
+        public void set_accName(object varChild, string value) => throw new NotSupportedException();
+        public string get_accValue(object varChild) => throw new NotSupportedException();
+        public void set_accValue(object varChild, string value) => throw new NotSupportedException();
+        public string get_accDescription(object varChild) => throw new NotSupportedException();
+        public object get_accRole(object varChild) => throw new NotSupportedException();
+        public object get_accState(object varChild) => throw new NotSupportedException();
+        public string get_accHelp(object varChild) => throw new NotSupportedException();
+        public int get_accHelpTopic(out string pszHelpFile, object varChild) => throw new NotSupportedException();
+        public string get_accKeyboardShortcut(object varChild) => throw new NotSupportedException();
+        public object accFocus => throw new NotSupportedException();
+        public object accSelection => throw new NotSupportedException();
+        public string get_accDefaultAction(object varChild) => throw new NotSupportedException();
+        public object Application => throw new NotSupportedException();
+        public int Creator => throw new NotSupportedException();
+        public void accSelect(int flagsSelect, object varChild) => throw new NotSupportedException();
+        public void accLocation(out int pxLeft, out int pyTop, out int pcxWidth, out int pcyHeight, object varChild) => throw new NotSupportedException();
+        public object accNavigate(int navDir, object varStart) => throw new NotSupportedException();
+        public object accHitTest(int xLeft, int yTop) => throw new NotSupportedException();
+        public void accDoDefaultAction(object varChild) => throw new NotSupportedException();
+    }
+
     /// <summary>The IDE's command bars, found by name ("MenuBar") or 1-based index.</summary>
     sealed class IdeCommandBars : CommandBars
     {
@@ -61,7 +89,7 @@ namespace VstaIde
         public CommandBar AddEx(object TbidOrName, object Position, object MenuBar, object Temporary, object TbtrProtection) => throw new NotSupportedException();
     }
 
-    sealed class IdeCommandBar : CommandBar
+    sealed class IdeCommandBar : IdeAccessible, CommandBar
     {
         readonly IdeCommandBarControls m_controls;
 
@@ -79,24 +107,6 @@ namespace VstaIde
         }
 
         // Not used by the in-process host.
-        public object accParent => throw new NotSupportedException();
-        public int accChildCount => throw new NotSupportedException();
-        public object get_accChild(object varChild) => throw new NotSupportedException();
-        public string get_accName(object varChild) => throw new NotSupportedException();
-        public void set_accName(object varChild, string value) => throw new NotSupportedException();
-        public string get_accValue(object varChild) => throw new NotSupportedException();
-        public void set_accValue(object varChild, string value) => throw new NotSupportedException();
-        public string get_accDescription(object varChild) => throw new NotSupportedException();
-        public object get_accRole(object varChild) => throw new NotSupportedException();
-        public object get_accState(object varChild) => throw new NotSupportedException();
-        public string get_accHelp(object varChild) => throw new NotSupportedException();
-        public int get_accHelpTopic(out string pszHelpFile, object varChild) => throw new NotSupportedException();
-        public string get_accKeyboardShortcut(object varChild) => throw new NotSupportedException();
-        public object accFocus => throw new NotSupportedException();
-        public object accSelection => throw new NotSupportedException();
-        public string get_accDefaultAction(object varChild) => throw new NotSupportedException();
-        public object Application => throw new NotSupportedException();
-        public int Creator => throw new NotSupportedException();
         public bool BuiltIn => throw new NotSupportedException();
         public string Context { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public bool Enabled { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
@@ -115,11 +125,6 @@ namespace VstaIde
         public int Width { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public bool AdaptiveMenu { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public int Id => throw new NotSupportedException();
-        public void accSelect(int flagsSelect, object varChild) => throw new NotSupportedException();
-        public void accLocation(out int pxLeft, out int pyTop, out int pcxWidth, out int pcyHeight, object varChild) => throw new NotSupportedException();
-        public object accNavigate(int navDir, object varStart) => throw new NotSupportedException();
-        public object accHitTest(int xLeft, int yTop) => throw new NotSupportedException();
-        public void accDoDefaultAction(object varChild) => throw new NotSupportedException();
         public void Delete() => throw new NotSupportedException();
         public CommandBarControl FindControl(object Type, object Id, object Tag, object Visible, object Recursive) => throw new NotSupportedException();
         public void Reset() => throw new NotSupportedException();
@@ -162,7 +167,7 @@ namespace VstaIde
     }
 
     /// <summary>A menu entry: its caption and whether it is shown.</summary>
-    class IdeCommandBarControl : CommandBarControl
+    class IdeCommandBarControl : IdeAccessible, CommandBarControl
     {
         public IdeCommandBarControl(string caption)
         {
@@ -175,24 +180,6 @@ namespace VstaIde
         public bool Visible { get; set; }
 
         // Not used by the in-process host.
-        public object accParent => throw new NotSupportedException();
-        public int accChildCount => throw new NotSupportedException();
-        public object get_accChild(object varChild) => throw new NotSupportedException();
-        public string get_accName(object varChild) => throw new NotSupportedException();
-        public void set_accName(object varChild, string value) => throw new NotSupportedException();
-        public string get_accValue(object varChild) => throw new NotSupportedException();
-        public void set_accValue(object varChild, string value) => throw new NotSupportedException();
-        public string get_accDescription(object varChild) => throw new NotSupportedException();
-        public object get_accRole(object varChild) => throw new NotSupportedException();
-        public object get_accState(object varChild) => throw new NotSupportedException();
-        public string get_accHelp(object varChild) => throw new NotSupportedException();
-        public int get_accHelpTopic(out string pszHelpFile, object varChild) => throw new NotSupportedException();
-        public string get_accKeyboardShortcut(object varChild) => throw new NotSupportedException();
-        public object accFocus => throw new NotSupportedException();
-        public object accSelection => throw new NotSupportedException();
-        public string get_accDefaultAction(object varChild) => throw new NotSupportedException();
-        public object Application => throw new NotSupportedException();
-        public int Creator => throw new NotSupportedException();
         public bool BeginGroup { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public bool BuiltIn => throw new NotSupportedException();
         public object Control => throw new NotSupportedException();
@@ -216,11 +203,6 @@ namespace VstaIde
         public MsoControlType Type => throw new NotSupportedException();
         public int Width { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public bool IsPriorityDropped => throw new NotSupportedException();
-        public void accSelect(int flagsSelect, object varChild) => throw new NotSupportedException();
-        public void accLocation(out int pxLeft, out int pyTop, out int pcxWidth, out int pcyHeight, object varChild) => throw new NotSupportedException();
-        public object accNavigate(int navDir, object varStart) => throw new NotSupportedException();
-        public object accHitTest(int xLeft, int yTop) => throw new NotSupportedException();
-        public void accDoDefaultAction(object varChild) => throw new NotSupportedException();
         public CommandBarControl Copy(object Bar, object Before) => throw new NotSupportedException();
         public void Delete(object Temporary) => throw new NotSupportedException();
         public void Execute() => throw new NotSupportedException();
