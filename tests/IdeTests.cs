@@ -50,6 +50,13 @@ public class IdeTests
         Assert.Contains("OnVSTAMessage(8): " + Guid, output);
         // The add-in built from the template has no macros: the sample's is gone.
         Assert.Contains("ExecuteMacro(WriteProjectName, " + Guid + ") = False", output);
+
+        // The editor only copies the new output to bin, where the runtime loads it from.
+        string data = Example.NewDataFolder();
+        output = Example.Run(out host, data, "editor", "SetLanguage", "true", "true", "SetLanguage", "true", "false",
+            "Load", "app", "true", "ShowIde", Guid, "Compile", Guid, "GetMacros", Example.ProjectAddin(data));
+        Assert.Contains("OnVSTAMessage(8): " + Guid, output);
+        Assert.Contains("GetMacros(" + Example.ProjectAddin(data) + ") = [\"\"]", output);
     }
 
     [Fact]
