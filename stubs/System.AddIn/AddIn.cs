@@ -92,7 +92,7 @@ namespace System.AddIn.Hosting
             Type adapter = HostAdapterFor(typeof(T));
             if (adapter != null)
                 view = Activator.CreateInstance(adapter, addIn);
-            AddInController.Register(view, new AddInController(addIn, view));
+            AddInController.Register(view);
             return (T)view;
         }
 
@@ -109,18 +109,16 @@ namespace System.AddIn.Hosting
     public sealed class AddInController
     {
         static readonly Dictionary<object, AddInController> controllers = new Dictionary<object, AddInController>();
-        object addIn;
         object view;
 
-        internal AddInController(object addIn, object view)
+        AddInController(object view)
         {
-            this.addIn = addIn;
             this.view = view;
         }
 
-        internal static void Register(object view, AddInController controller)
+        internal static void Register(object view)
         {
-            lock (controllers) controllers[view] = controller;
+            lock (controllers) controllers[view] = new AddInController(view);
         }
 
         public static AddInController GetAddInController(object addIn)
@@ -134,7 +132,7 @@ namespace System.AddIn.Hosting
         {
             lock (controllers) controllers.Remove(view);
             (view as IDisposable)?.Dispose();
-            view = addIn = null;
+            view = null;
         }
     }
 
