@@ -60,6 +60,29 @@ public class IdeTests
     }
 
     [Fact]
+    public void WithTheDefaultLanguageAVisualBasicMacroIsCreatedCompiledAndRun()
+    {
+        soldeRaHost.Application host;
+        string data = Example.NewDataFolder();
+        Example.Run(out host, data, "runtime", "Load", "app", "true", "ShowIde", Guid);
+        string folder = Path.Combine(data, "Projects", "Demo", "VSTA", "VBNet", "ProjectAddin");
+        Assert.Contains(Guid, File.ReadAllText(Path.Combine(folder, "ThisProject.Designer.vb")));
+        string file = Path.Combine(folder, "ThisProject.vb");
+        string code = File.ReadAllText(file);
+        int end = code.LastIndexOf("End Class");
+        File.WriteAllText(file, code.Substring(0, end) +
+            "    Public Sub WriteProjectName()\n        Project.set_DynProperties(\"MacroResult\", Project.Name)\n    End Sub\n\n" + code.Substring(end));
+
+        string output = Example.Run(out host, data, "runtime", "Load", "app", "true", "ShowIde", Guid, "Compile", Guid,
+            "ExecuteMacro", "WriteProjectName", Guid);
+        Assert.Contains("OnVSTAMessage(2): " + Guid, output);
+        Assert.Contains("OnVSTAMessage(7): " + Guid, output);
+        Assert.Contains("OnVSTAMessage(8): " + Guid, output);
+        Assert.Contains("ExecuteMacro(WriteProjectName, " + Guid + ") = True", output);
+        Assert.Equal("Demo", host.Project(Guid).get_DynProperties("MacroResult"));
+    }
+
+    [Fact]
     public void AFailedBuildReloadsNothing()
     {
         soldeRaHost.Application host;

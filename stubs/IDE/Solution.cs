@@ -290,8 +290,9 @@ namespace VstaIde
     }
 
     /// <summary>
-    /// Builds the open solution's projects in the active solution configuration: each C# project is compiled by
-    /// the C# compiler that Mono ships (csc, else mcs) into its OutputPath; a VB project is not compiled and fails.
+    /// Builds the open solution's projects in the active solution configuration into their OutputPath: a C# project
+    /// with the C# compiler that Mono ships (csc, else mcs), a VB project with the .NET SDK's VB compiler (vbc.dll,
+    /// run by dotnet) against the framework assemblies of the Mono that runs the IDE.
     /// </summary>
     sealed class IdeSolutionBuild : SolutionBuild
     {
@@ -359,15 +360,12 @@ namespace VstaIde
 
         static bool Compile(IdeProject project, string configuration, StringBuilder output)
         {
-            if (project.Language != IdeProject.CSharp)
-            {
-                output.AppendLine("The IDE compiles C# projects only: " + project.Name + " is not built.");
-                return false;
-            }
-            string compiler = FindCompiler();
+            bool visualBasic = project.Language == IdeProject.VisualBasic;
+            string compiler = visualBasic ? FindVisualBasicCompiler() : FindCompiler();
             if (compiler == null)
             {
-                output.AppendLine("No C# compiler (csc or mcs) on the PATH.");
+                output.AppendLine(visualBasic ? "No .NET SDK with a VB compiler (dotnet on the PATH, Roslyn/bincore/vbc.dll)."
+                    : "No C# compiler (csc or mcs) on the PATH.");
                 return false;
             }
 
@@ -392,11 +390,28 @@ namespace VstaIde
                 arguments.Add("-debug");
             if (string.Equals(IdeProject.GetProperty(document, configuration, "Optimize"), "true", StringComparison.OrdinalIgnoreCase))
                 arguments.Add("-optimize+");
-            string[] defines = (IdeProject.GetProperty(document, configuration, "DefineConstants") ?? "")
-                .Split(';', ',', ' ').Where(d => d.Length > 0).ToArray();
-            if (defines.Length > 0)
-                arguments.Add("-define:" + string.Join(";", defines));
-            arguments.Add("-lib:" + Ide.HostFolder);
+            List<string> defines = (IdeProject.GetProperty(document, configuration, "DefineConstants") ?? "")
+                .Split(';', ',', ' ').Where(d => d.Length > 0).ToList();
+            if (visualBasic)
+            {
+                foreach (string define in new[] { "Debug", "Trace" })
+                {
+                    if (string.Equals(IdeProject.GetProperty(document, configuration, "Define" + define), "true", StringComparison.OrdinalIgnoreCase))
+                        defines.Add(define.ToUpperInvariant() + "=True");
+                }
+                string rootNamespace = IdeProject.GetProperty(document, null, "RootNamespace");
+                if (!string.IsNullOrEmpty(rootNamespace))
+                    arguments.Add("-rootnamespace:" + rootNamespace);
+                // mscorlib, the VB runtime and the references by name: the framework of the Mono that runs the IDE.
+                arguments.Add("-sdkpath:" + Path.GetDirectoryName(typeof(object).Assembly.Location));
+                arguments.Add("-libpath:" + Ide.HostFolder);
+            }
+            else
+            {
+                arguments.Add("-lib:" + Ide.HostFolder);
+            }
+            if (defines.Count > 0)
+                arguments.Add("-define:" + string.Join(visualBasic ? "," : ";", defines));
             foreach (XElement reference in IdeProject.Items(document, "Reference"))
             {
                 string resolved = ResolveReference(reference, output);
@@ -411,7 +426,9 @@ namespace VstaIde
             try
             {
                 File.WriteAllLines(responseFile, arguments.Select(a => "\"" + a + "\""));
-                return RunCompiler(compiler, responseFile, folder, output);
+                string run = "@\"" + responseFile + "\"";
+                return visualBasic ? RunCompiler("dotnet", "\"" + compiler + "\" " + run, folder, output)
+                    : RunCompiler(compiler, run, folder, output);
             }
             finally
             {
@@ -445,21 +462,48 @@ namespace VstaIde
 
         static string FindCompiler()
         {
-            string[] folders = (Environment.GetEnvironmentVariable("PATH") ?? "").Split(Path.PathSeparator);
-            foreach (string name in new[] { "csc", "mcs" })
+            return new[] { "csc", "mcs" }.Select(FindOnPath).FirstOrDefault(compiler => compiler != null);
+        }
+
+        static string FindOnPath(string name)
+        {
+            foreach (string folder in (Environment.GetEnvironmentVariable("PATH") ?? "").Split(Path.PathSeparator))
             {
-                foreach (string folder in folders)
-                {
-                    if (folder.Length > 0 && File.Exists(Path.Combine(folder, name)))
-                        return Path.Combine(folder, name);
-                }
+                if (folder.Length > 0 && File.Exists(Path.Combine(folder, name)))
+                    return Path.Combine(folder, name);
             }
             return null;
         }
 
-        static bool RunCompiler(string compiler, string responseFile, string folder, StringBuilder output)
+        /// <summary>The VB compiler of the newest .NET SDK that dotnet lists ("version [sdk folder]"), or null.</summary>
+        static string FindVisualBasicCompiler()
         {
-            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo(compiler, "@\"" + responseFile + "\"");
+            if (FindOnPath("dotnet") == null)
+                return null;
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("dotnet", "--list-sdks");
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            string[] sdks;
+            using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(start))
+            {
+                sdks = process.StandardOutput.ReadToEnd().Split(new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
+                process.WaitForExit();
+            }
+            foreach (string sdk in sdks.Reverse())
+            {
+                int bracket = sdk.IndexOf(" [", StringComparison.Ordinal);
+                if (bracket < 0 || !sdk.EndsWith("]", StringComparison.Ordinal))
+                    continue;
+                string compiler = Path.Combine(sdk.Substring(bracket + 2, sdk.Length - bracket - 3), sdk.Substring(0, bracket), "Roslyn", "bincore", "vbc.dll");
+                if (File.Exists(compiler))
+                    return compiler;
+            }
+            return null;
+        }
+
+        static bool RunCompiler(string compiler, string arguments, string folder, StringBuilder output)
+        {
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo(compiler, arguments);
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             start.RedirectStandardError = true;
