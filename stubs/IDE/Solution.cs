@@ -427,8 +427,8 @@ namespace VstaIde
             {
                 File.WriteAllLines(responseFile, arguments.Select(a => "\"" + a + "\""));
                 string run = "@\"" + responseFile + "\"";
-                return visualBasic ? RunCompiler("dotnet", "\"" + compiler + "\" " + run, folder, output)
-                    : RunCompiler(compiler, run, folder, output);
+                return visualBasic ? RunProcess("dotnet", "\"" + compiler + "\" " + run, folder, output)
+                    : RunProcess(compiler, run, folder, output);
             }
             finally
             {
@@ -480,16 +480,9 @@ namespace VstaIde
         {
             if (FindOnPath("dotnet") == null)
                 return null;
-            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("dotnet", "--list-sdks");
-            start.UseShellExecute = false;
-            start.RedirectStandardOutput = true;
-            string[] sdks;
-            using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(start))
-            {
-                sdks = process.StandardOutput.ReadToEnd().Split(new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
-                process.WaitForExit();
-            }
-            foreach (string sdk in sdks.Reverse())
+            StringBuilder listing = new StringBuilder();
+            RunProcess("dotnet", "--list-sdks", Environment.CurrentDirectory, listing);
+            foreach (string sdk in listing.ToString().Split(new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries).Reverse())
             {
                 int bracket = sdk.IndexOf(" [", StringComparison.Ordinal);
                 if (bracket < 0 || !sdk.EndsWith("]", StringComparison.Ordinal))
@@ -501,9 +494,10 @@ namespace VstaIde
             return null;
         }
 
-        static bool RunCompiler(string compiler, string arguments, string folder, StringBuilder output)
+        /// <summary>Runs a program to its end, appending what it writes to output; true if it exits with 0.</summary>
+        static bool RunProcess(string program, string arguments, string folder, StringBuilder output)
         {
-            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo(compiler, arguments);
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo(program, arguments);
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             start.RedirectStandardError = true;
