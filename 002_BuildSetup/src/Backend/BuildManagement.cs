@@ -369,10 +369,12 @@ namespace BuildSetup.Backend
             {
                 RegistryKey hklm = Registry.LocalMachine;
 
-                RegistryKey key = hklm.OpenSubKey(pathToKey);
-                if (key != null)
+                using (RegistryKey key = hklm.OpenSubKey(pathToKey))
                 {
-                    keyResult = (string)key.GetValue(keyValue);
+                    if (key != null)
+                    {
+                        keyResult = (string)key.GetValue(keyValue);
+                    }
                 }
 
                 return keyResult;
@@ -497,7 +499,13 @@ namespace BuildSetup.Backend
 
                     sc.Stop();
 
-                    sc.WaitForStatus(ServiceControllerStatus.Stopped, new TimeSpan(0, 0, 10));
+                    try
+                    {
+                        sc.WaitForStatus(ServiceControllerStatus.Stopped, new TimeSpan(0, 0, 10));
+                    }
+                    catch (System.ServiceProcess.TimeoutException)
+                    {
+                    }
                     sc.Refresh();
                     if (sc.Status.Equals(ServiceControllerStatus.Stopped))
                     {
@@ -529,7 +537,13 @@ namespace BuildSetup.Backend
                 {
                     sc.Start();
 
-                    sc.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(0, 0, 10));
+                    try
+                    {
+                        sc.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(0, 0, 10));
+                    }
+                    catch (System.ServiceProcess.TimeoutException)
+                    {
+                    }
                     sc.Refresh();
                     if (sc.Status.Equals(ServiceControllerStatus.Running))
                     {
@@ -604,7 +618,21 @@ namespace BuildSetup.Backend
         public bool IsProcessRunning(string pathOfProcess)
         {
             var result = Process.GetProcessesByName(Path.GetFileNameWithoutExtension(pathOfProcess))
-                                .FirstOrDefault(p => string.Compare(p.MainModule.FileName, pathOfProcess, true) == 0) != null;
+                                .FirstOrDefault(p =>
+                                {
+                                    try
+                                    {
+                                        return string.Compare(p.MainModule.FileName, pathOfProcess, true) == 0;
+                                    }
+                                    catch (Win32Exception)
+                                    {
+                                        return false;
+                                    }
+                                    catch (InvalidOperationException)
+                                    {
+                                        return false;
+                                    }
+                                }) != null;
             return result;
         }
 
@@ -699,8 +727,11 @@ namespace BuildSetup.Backend
             }
             catch (UnauthorizedAccessException)
             {
-                File.SetAttributes(destinationFullFileName, FileAttributes.Normal);
-                file.AttributeChanged = true;
+                if (File.Exists(destinationFullFileName))
+                {
+                    File.SetAttributes(destinationFullFileName, FileAttributes.Normal);
+                    file.AttributeChanged = true;
+                }
                 if (file.AmountCopyProcesses <= maximumCopyAttemps)
                 {
                     Thread.Sleep(20);
@@ -734,9 +765,16 @@ namespace BuildSetup.Backend
             }
             catch (UnauthorizedAccessException)
             {
-                File.SetAttributes(destinationFullFileName, FileAttributes.Normal);
-                CopyVstaProxy(sourceDirectory, sourceFileName, destinationDirectory, destinationFileName);
-                LogMessageToFile(MessageType.SUCCESS, "File Attribute changed:", destinationFullFileName);
+                if (File.GetAttributes(destinationFullFileName) != FileAttributes.Normal)
+                {
+                    File.SetAttributes(destinationFullFileName, FileAttributes.Normal);
+                    CopyVstaProxy(sourceDirectory, sourceFileName, destinationDirectory, destinationFileName);
+                    LogMessageToFile(MessageType.SUCCESS, "File Attribute changed:", destinationFullFileName);
+                }
+                else
+                {
+                    LogMessageToFile(MessageType.ERROR, "VSTA Proxy not updated:", destinationFullFileName);
+                }
             }
             catch (IOException ex)
             {
@@ -1279,7 +1317,7 @@ namespace BuildSetup.Backend
 
             LogMessageToFile(MethodBase.GetCurrentMethod().Name);
 
-            short count = 0;
+            int count = 0;
             Parallel.ForEach(programFiles, currentfile =>
             {
                 CopyFile(currentfile);
@@ -1293,7 +1331,7 @@ namespace BuildSetup.Backend
                         {
                             mainForm.installFile.Content = copiedFile;
                         }));
-                bw.ReportProgress(count++);
+                bw.ReportProgress(Interlocked.Increment(ref count));
             });
 
             StreamWriter w = System.IO.File.AppendText(logFilePath);
@@ -1351,9 +1389,21 @@ namespace BuildSetup.Backend
 
             // only for x86
             string sourceDirectory = Path.Combine(applicationPath, @"FILEUPDATE\GlobalAssemblyCache(x86)");
-            foreach (var runtimeFile in System.IO.Directory.GetFiles(sourceDirectory, "*.*", System.IO.SearchOption.AllDirectories))
+            foreach (var runtimeFile in (Directory.Exists(sourceDirectory) ? System.IO.Directory.GetFiles(sourceDirectory, "*.*", System.IO.SearchOption.AllDirectories) : new string[0]))
             {
-                byte[] publicKey = Assembly.LoadFile(runtimeFile).GetName().GetPublicKey();
+                byte[] publicKey;
+                try
+                {
+                    publicKey = Assembly.LoadFile(runtimeFile).GetName().GetPublicKey();
+                }
+                catch (BadImageFormatException)
+                {
+                    continue;
+                }
+                catch (FileLoadException)
+                {
+                    continue;
+                }
                 if (publicKey.Length > 0)
                 {
                     new Publish().GacInstall(runtimeFile);
@@ -1370,7 +1420,7 @@ namespace BuildSetup.Backend
             string destinationDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFilesX86), @"microsoft shared\VSTA\Pipeline");
             string destinationDirectoryAddInViews;
 
-            foreach (var file in Directory.GetFiles(sourceDirectory, "*VSTAProxy*.*", SearchOption.AllDirectories))
+            foreach (var file in (Directory.Exists(sourceDirectory) ? Directory.GetFiles(sourceDirectory, "*VSTAProxy*.*", SearchOption.AllDirectories) : new string[0]))
             {
                 destinationDirectoryAddInViews = Path.Combine(destinationDirectory, "AddInViews");
                 CopyVstaProxy(Path.GetDirectoryName(file), Path.GetFileName(file), destinationDirectoryAddInViews, Path.GetFileName(file));
