@@ -16,8 +16,7 @@ namespace BuildSetup.Controls {
             InitializeComponent();
 
             // Hides both indicators at start because property-changed callbacks fire only when a
-            // value changes, and TaskState's default, the first enum member Finished, never
-            // triggers one.
+            // value changes, and TaskState's default, Waiting, never triggers one.
             taskCircularProgressBar.Visibility = Visibility.Collapsed;
             taskImage.Visibility = Visibility.Collapsed;
         }
@@ -44,7 +43,7 @@ namespace BuildSetup.Controls {
         }
 
         public static readonly DependencyProperty TaskStateProperty =
-            DependencyProperty.Register("TaskState", typeof(STATE), typeof(Task), new PropertyMetadata(new PropertyChangedCallback(TaskStateChanged)));
+            DependencyProperty.Register("TaskState", typeof(STATE), typeof(Task), new PropertyMetadata(STATE.Waiting, new PropertyChangedCallback(TaskStateChanged)));
 
         public STATE TaskState {
             get { return (STATE)GetValue(TaskStateProperty); }
