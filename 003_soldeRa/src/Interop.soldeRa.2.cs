@@ -179,11 +179,12 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Calls GC.SuppressFinalize and changes no subscription state; sinks are disconnected only
-        /// through remove_CheckInterlocking.
+        /// Unadvises every recorded sink and lets go of the connection point (see
+        /// EventProviderCleanup), then calls GC.SuppressFinalize.
         /// </summary>
         public void Dispose()
         {
+            EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DALCEngineEvents_SinkHelper)s).m_dwCookie);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -566,11 +567,12 @@ namespace soldeRa
         }
 
         /// <summary>
-        /// Only suppresses finalization; advised sinks stay connected until removed through the
-        /// remove_ methods.
+        /// Unadvises every sink in the shared list and lets go of the connection point (see
+        /// EventProviderCleanup), then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            EventProviderCleanup.Run(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, s => ((DCelEvents_SinkHelper)s).m_dwCookie);
             System.GC.SuppressFinalize(this);
         }
     }
