@@ -7,6 +7,17 @@ static class Example
 {
     public const string Guid = "6B0C1E9A-6C25-4E8B-9A43-3C7C2D1F0A11";
 
+    /// <summary>
+    /// Tests.exe run on its own plays the IDE's process: it runs the example's command line, then stays open
+    /// until something ends it.
+    /// </summary>
+    [STAThread]
+    public static void Main(string[] args)
+    {
+        HostExample.Program.Run(args, Console.Out);
+        System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+    }
+
     public static string Bin { get { return AppDomain.CurrentDomain.BaseDirectory; } }
 
     /// <summary>A new data folder laid out as the build lays out bin/sample-data.</summary>

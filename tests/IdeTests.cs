@@ -168,37 +168,47 @@ public class IdeTests
     [Fact]
     public void TheWatchDogEndsItsProcessOnceNoHostProcessIsLeft()
     {
-        // A process of the name the observer looks for, and the example in a process of its own.
+        // A process of the name the observer looks for.
         string folder = Path.Combine(Path.GetTempPath(), "zenrt-" + System.Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
         string fakeHost = Path.Combine(folder, "zenrt32");
         File.Copy("/bin/sleep", fakeHost);
         Process.Start("chmod", "+x " + fakeHost).WaitForExit();
         Process runtime = Process.Start(fakeHost, "60");
-        var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Example.Bin, "HostExample.exe") + "\" \"" + Example.NewDataFolder() +
-            "\" runtime SetLanguage true false Load app true ShowIde " + Guid) { UseShellExecute = false, RedirectStandardOutput = true };
-        start.EnvironmentVariables["MONO_IOMAP"] = "all";
-        Process example = Process.Start(start);
+        // The example in a process of its own ends when it is done: the observer keeps no process alive.
+        Process example = StartShowingTheIde("HostExample.exe");
+        Process ide = null;
         try
         {
-            string line;
-            while ((line = example.StandardOutput.ReadLine()) != null && !line.StartsWith("ShowIde("))
-            {
-            }
-            Assert.Equal("ShowIde(" + Guid + ") = True", line);
-            // The example is done, but the observer keeps its process while the host process runs.
-            Assert.False(example.WaitForExit(2000));
+            Assert.True(example.WaitForExit(15000));
+            // Tests.exe stays open after the same calls, as the IDE's process does: the observer leaves it
+            // alone while the host process runs, and ends it once that is gone.
+            ide = StartShowingTheIde("Tests.exe");
+            Assert.False(ide.WaitForExit(2000));
             runtime.Kill();
             runtime.WaitForExit();
-            Assert.True(example.WaitForExit(15000));
+            Assert.True(ide.WaitForExit(15000));
         }
         finally
         {
-            if (!runtime.HasExited)
-                runtime.Kill();
-            if (!example.HasExited)
-                example.Kill();
+            foreach (Process process in new[] { runtime, example, ide })
+                if (process != null && !process.HasExited)
+                    process.Kill();
         }
+    }
+
+    static Process StartShowingTheIde(string program)
+    {
+        var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Example.Bin, program) + "\" \"" + Example.NewDataFolder() +
+            "\" runtime SetLanguage true false Load app true ShowIde " + Guid) { UseShellExecute = false, RedirectStandardOutput = true };
+        start.EnvironmentVariables["MONO_IOMAP"] = "all";
+        Process process = Process.Start(start);
+        string line;
+        while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("ShowIde("))
+        {
+        }
+        Assert.Equal("ShowIde(" + Guid + ") = True", line);
+        return process;
     }
 
     [Fact]

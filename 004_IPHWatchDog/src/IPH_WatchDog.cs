@@ -38,6 +38,7 @@ namespace IPH_WatchDog
                 {
                     System.Threading.Thread thread = new System.Threading.Thread(new
                     ThreadStart(CheckForHostProcess));
+                    thread.IsBackground = true;
                     thread.Name = String.Format(@"CheckForHostProcessObserverThread" + iParentHandle.ToString(), new Object[] { });
                     thread.Start();
                 }
@@ -84,6 +85,7 @@ namespace IPH_WatchDog
                     {
                         processes = Process.GetProcessesByName("zenrt32");
                     }
+                    foreach (var p in processes) p.Dispose();
 
                     if (processes.Count() == 0)
                     {
