@@ -31,10 +31,12 @@ namespace VstaIntegration {
 						try {
 							System.IO.File.Copy(Element, Dst + System.IO.Path.GetFileName(Element), true); 
 						} catch (Exception) {
+							throw;
 						}
 					}
 				}
 			} catch (Exception ) {
+				throw;
 			}
 		}
 
