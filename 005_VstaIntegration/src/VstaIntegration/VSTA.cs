@@ -66,6 +66,11 @@ namespace VstaIntegration
                 IMessageFilter ret;
                 CoRegisterMessageFilter(oldFilter, out ret);
             }
+            else
+            {
+                IMessageFilter ret;
+                CoRegisterMessageFilter(null, out ret);
+            }
 
             disposed = true;
             GC.SuppressFinalize(this);
