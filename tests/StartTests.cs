@@ -95,6 +95,7 @@ public class StartTests
         soldeRaHost.Application host;
         string output = Example.Run(out host, Example.NewDataFolder(), "runtime", "Load", "app", "true", "SetLanguage", "true", "false",
             "LoadProject", Guid, "ExecuteMacro", "ListenInactive", Guid, "UnloadProject", Guid, "ExecuteMacro", "WriteProjectName", Guid);
+        Assert.Contains("UnloadProject(" + Guid + ") = True", output);
         Assert.Equal("yes", host.Project(Guid).get_DynProperties("ShutDown"));
         Assert.Equal(0, host.Project(Guid).AdvisedSinks);
         Assert.Contains("ExecuteMacro(WriteProjectName, " + Guid + ") = False", output);

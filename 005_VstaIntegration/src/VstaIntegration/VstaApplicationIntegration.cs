@@ -63,7 +63,7 @@ namespace VstaIntegration
         }
         public void OnVSTAMessage_TS(String strMessage, int nType, bool bSync)
         {
-            if (m_nCallFromHost > 0)
+            if (m_nCallFromHost > 0 || OnVSTAMessage == null)
                 return;
             if (bSync)
             {
@@ -227,10 +227,17 @@ namespace VstaIntegration
 
                 AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
 
-                Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
+                String strClass;
+                try
+                {
+                    Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
 
-                String strClass = helper.ToString();
-                AppDomain.Unload(reflectionDomain);
+                    strClass = helper.ToString();
+                }
+                finally
+                {
+                    AppDomain.Unload(reflectionDomain);
+                }
                 strClass = strClass.Trim();
 
                 strClass = strClass + GetExtensionWizards();
@@ -276,8 +283,9 @@ namespace VstaIntegration
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception exc)
             {
+                LogEntry("Load", exc);
             }
         }
 
@@ -335,10 +343,17 @@ namespace VstaIntegration
 
                 AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
 
-                Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
+                String strClass;
+                try
+                {
+                    Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
 
-                String strClass = helper.ToString();
-                AppDomain.Unload(reflectionDomain);
+                    strClass = helper.ToString();
+                }
+                finally
+                {
+                    AppDomain.Unload(reflectionDomain);
+                }
                 strClass = strClass.Trim();
 
                 Object arr = strClass.Split();
@@ -534,10 +549,17 @@ namespace VstaIntegration
 
                     AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
 
-                    Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
+                    String strClass;
+                    try
+                    {
+                        Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
 
-                    String strClass = helper.ToString();
-                    AppDomain.Unload(reflectionDomain);
+                        strClass = helper.ToString();
+                    }
+                    finally
+                    {
+                        AppDomain.Unload(reflectionDomain);
+                    }
                     strClass = strClass.Trim();
                     //And now replace each pipe with a comma, the assemblyname and the pipe
                     strClass = strClass.Replace("|", "," + Extension.Name + "|");
@@ -814,7 +836,7 @@ namespace VstaIntegration
 
             String strProjectFile = GetProjectFileLocation(obProject);
 
-            if (!File.Exists(strModuleFolder))
+            if (File.Exists(strModule))
             {
                 UpdateProxyReference(GetProxyVersion(obProject), strProjectFile);
 
@@ -1230,6 +1252,7 @@ namespace VstaIntegration
                         }
                     }
                     m_ProjectInfoList.Clear();
+                    bRetValue = true;
                 }
                 else
                 {
@@ -1255,6 +1278,7 @@ namespace VstaIntegration
                             DeleteAssembly(Info.strAssembly);
 
                             m_ProjectInfoList.Remove(Info);
+                            bRetValue = true;
                         }
                     }
                 }
