@@ -216,6 +216,7 @@ public class MarshalableWPFWrapper : MarshalByRefObject
     {
         int nState = 0;
         FileStream pFile = null;
+        m_pCurrentHandle = null;
         try
         {
             string strName = (string)Marshal.GetObjectForNativeVariant((IntPtr)(pXamlFileName));
@@ -379,6 +380,7 @@ public class MarshalableWPFWrapper : MarshalByRefObject
                 m_pElement = null;
             }
 
+            m_pWndSource.Dispose();
             m_pWndSource = null;
             m_pCurrentHandle = null;
         }
