@@ -735,15 +735,15 @@ namespace VstaIntegration
                 if (strTargetSite.Length > 0)
                 {
                     strTargetSite = "TargetSite:" + strTargetSite;
-                    OnVSTAMessage_TS(strTargetSite, 9, true);
+                    OnVSTAMessage_TS(strTargetSite, (int)tpMessageType.tpLogMessage, true);
                 }
                 strPrint = ex.Message;
-                OnVSTAMessage_TS(strPrint, 9, true);
+                OnVSTAMessage_TS(strPrint, (int)tpMessageType.tpLogMessage, true);
                 strPrint = ex.StackTrace;
-                OnVSTAMessage_TS(strPrint, 9, true);
+                OnVSTAMessage_TS(strPrint, (int)tpMessageType.tpLogMessage, true);
             }
             strPrint = strText;
-            OnVSTAMessage_TS(strPrint, 9, true);
+            OnVSTAMessage_TS(strPrint, (int)tpMessageType.tpLogMessage, true);
         }
         private void SetMacroProject(Project obMacroProject)
         {
@@ -922,7 +922,7 @@ namespace VstaIntegration
             LogEntry("OnDebugStarting", null);
             if (!m_bIsDebugging)
             {
-                OnVSTAMessage_TS(m_strProject, 3 /*DebuggingWillStartSoon*/, true/*Sync*/);
+                OnVSTAMessage_TS(m_strProject, (int)tpMessageType.tpOnBeforeDebugStarting, true/*Sync*/);
 
                 try
                 {
@@ -935,7 +935,7 @@ namespace VstaIntegration
                             LoadMacros(false, m_strProject);
                     }
                     m_bIsDebugging = true;
-                    OnVSTAMessage_TS(m_strProject, 4, false/*ASync*/);
+                    OnVSTAMessage_TS(m_strProject, (int)tpMessageType.tpOnDebugStarting, false/*ASync*/);
                 }
                 catch
                 {
@@ -951,7 +951,7 @@ namespace VstaIntegration
         void IExternalDebugHost.OnDebugStopping()
         {
             LogEntry("OnDebugStopping", null);
-            OnVSTAMessage_TS(m_strProject, 5 /*DebuggingHasStopped*/, true/*Sync*/);
+            OnVSTAMessage_TS(m_strProject, (int)tpMessageType.tpOnDebugStopping, true/*Sync*/);
             if (m_bdebugInProcess == false && m_bIsDebugging)
             {
                 if (!m_bIsShuttingDown)
@@ -962,7 +962,7 @@ namespace VstaIntegration
                         LoadMacros(true, m_strProject);
                 }
             }
-            OnVSTAMessage_TS(m_strProject, 6, false/*ASync*/);
+            OnVSTAMessage_TS(m_strProject, (int)tpMessageType.tpOnDebugStopped, false/*ASync*/);
             m_bIsDebugging = false;
         }
         #endregion
