@@ -225,19 +225,7 @@ namespace VstaIntegration
                 theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpzenOnExePath);
                 theSetup.ApplicationName = strAssembly + "#" + "Wizards";
 
-                AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
-
-                String strClass;
-                try
-                {
-                    Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
-
-                    strClass = helper.ToString();
-                }
-                finally
-                {
-                    AppDomain.Unload(reflectionDomain);
-                }
+                String strClass = GetReflectedClasses(theSetup);
                 strClass = strClass.Trim();
 
                 strClass = strClass + GetExtensionWizards();
@@ -341,19 +329,7 @@ namespace VstaIntegration
                 theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpzenOnExePath);
                 theSetup.ApplicationName = strAssembly + "#" + strClassName;
 
-                AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
-
-                String strClass;
-                try
-                {
-                    Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
-
-                    strClass = helper.ToString();
-                }
-                finally
-                {
-                    AppDomain.Unload(reflectionDomain);
-                }
+                String strClass = GetReflectedClasses(theSetup);
                 strClass = strClass.Trim();
 
                 Object arr = strClass.Split();
@@ -536,6 +512,20 @@ namespace VstaIntegration
             }
         }
         //=============================================================================
+        // Runs VSTAReflectionHelper in a domain of its own and returns what it lists; the domain is unloaded even when that fails.
+        private static String GetReflectedClasses(AppDomainSetup theSetup)
+        {
+            AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
+            try
+            {
+                return reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper").ToString();
+            }
+            finally
+            {
+                AppDomain.Unload(reflectionDomain);
+            }
+        }
+        //=============================================================================
         private String GetExtensionWizards()
         {
             String strWizards = "";
@@ -547,19 +537,7 @@ namespace VstaIntegration
                     theSetup.ApplicationBase = m_obApplication.get_soldeRaPath(tpZenPathType.tpzenOnExePath);
                     theSetup.ApplicationName = Extension.Name + "#" + "Wizards";
 
-                    AppDomain reflectionDomain = AppDomain.CreateDomain("ReflectionDomain", null, theSetup);
-
-                    String strClass;
-                    try
-                    {
-                        Object helper = reflectionDomain.CreateInstanceAndUnwrap("VSTAReflectionHelper", "VSTAReflectionHelper.ReflectionHelper");
-
-                        strClass = helper.ToString();
-                    }
-                    finally
-                    {
-                        AppDomain.Unload(reflectionDomain);
-                    }
+                    String strClass = GetReflectedClasses(theSetup);
                     strClass = strClass.Trim();
                     //And now replace each pipe with a comma, the assemblyname and the pipe
                     strClass = strClass.Replace("|", "," + Extension.Name + "|");
