@@ -61,16 +61,9 @@ namespace VstaIntegration
                 return;
             }
 
-            if (oldFilter != null)
-            {
-                IMessageFilter ret;
-                CoRegisterMessageFilter(oldFilter, out ret);
-            }
-            else
-            {
-                IMessageFilter ret;
-                CoRegisterMessageFilter(null, out ret);
-            }
+            // Puts the previous filter back; when there was none, registering null revokes this one.
+            IMessageFilter ret;
+            CoRegisterMessageFilter(oldFilter, out ret);
 
             disposed = true;
             GC.SuppressFinalize(this);
